@@ -121,7 +121,8 @@ namespace Panel
         // DecryptBase64
         public static string DecryptBase64(string encryptedMsg)
         {
-            return Base64Decode(encryptedMsg);
+            // Base64Decode gives one char a byte; ISO-8859-1 turns them back into the bytes of the UTF-8 text.
+            return Encoding.UTF8.GetString(Encoding.GetEncoding(28591).GetBytes(Base64Decode(encryptedMsg)));
         }
 
         // `ReplaceAll`
