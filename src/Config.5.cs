@@ -1,7 +1,6 @@
 namespace GeneratedForm {
 	using System.Drawing;
 	using System.Windows.Forms;
-	using TalmeLia;
 	using System;
 	
 	

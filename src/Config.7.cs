@@ -1,7 +1,5 @@
 using System.Drawing;
 using ControlsLib;
-using GlobalSettings;
-using SharedForm;
 
 namespace GeneratedForm {
 	public partial class Config: ScreenFm {

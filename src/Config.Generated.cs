@@ -3,7 +3,6 @@ namespace GeneratedForm
 	using System.Windows.Forms;
 	using ControlsLib;
 	using DataStore;
-	using JerrysLib;
 	using Process;
 	
 	public partial class Config : ControlsLib.ScreenFm

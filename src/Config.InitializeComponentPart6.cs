@@ -2,9 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Drawing;
 using DataStore;
-using JerrysLib;
-using JerrysLib.Xml;
-using JerrysLib.Worksheet;
 
 namespace GeneratedForm {
     public partial class Config : ControlsLib.ScreenFm {

@@ -1,11 +1,7 @@
 using System.Windows.Forms;
 
-using JerrysLib;
 using ControlsLib;
-using GeneratedData;
-using JerrysDataIO;
 
-using ProcessCommon;
 
 namespace GeneratedForm
 {

@@ -1,6 +1,5 @@
 using System.Drawing;
 using Process;
-using JerrysLib;
 using ControlsLib;
 
 namespace GeneratedForm

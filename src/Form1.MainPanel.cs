@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using DataStore;
 using Process;
-using JerrysLib;
 using ControlsLib;
 using System.ComponentModel;
 using System.Collections.Generic;

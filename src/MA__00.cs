@@ -2,9 +2,7 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Drawing.Printing;
-using JerrysLib;
 using System.Xml.Serialization;
-using HistLib;
 using ControlsLib;
 namespace GeneratedForm
 {

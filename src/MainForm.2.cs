@@ -5,181 +5,23 @@ using ControlsLib;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using Process;
-using ObberiaLib;
 using System.IO;
 
 public partial class MainForm : System.Windows.Forms.Form, INotifyPropertyChanged {
-        /// <summary>
-        /// Screens are public fields so the Function methods can pass them to GotoPage and read
-        /// Screen1 labels for log text.
-        /// </summary>
-        public Screen1 Screen1;
-        public Screen50 Screen50;
-        public T__00 T__00;
-        public MatAn MatAn;
-        /// <summary>
-        /// Each channel has six tags: four thresholds (Hi, HiHi, Lo, LoLo), a break alarm (Brk) and
-        /// an OnOff state. Suffix __G_C means group G (11, 21, 31) and channel C (1 to 8).
-        /// </summary>
-        public AnalogTag W_Hi__11_1;
-        public AnalogTag W_HiHi__11_1;
-        public AnalogTag W_Lo__11_1;
-        public AnalogTag W_LoLo__11_1;
-        public AnalogTag W_Brk__11_1;
-        public AnalogTag OnOff__11_1;
-        public AnalogTag W_Hi__11_2;
-        public AnalogTag W_HiHi__11_2;
-        public AnalogTag W_Lo__11_2;
-        public AnalogTag W_LoLo__11_2;
-        public AnalogTag W_Brk__11_2;
-        public AnalogTag OnOff__11_2;
-        public AnalogTag W_Hi__11_3;
-        public AnalogTag W_HiHi__11_3;
-        public AnalogTag W_Lo__11_3;
-        public AnalogTag W_LoLo__11_3;
-        public AnalogTag W_Brk__11_3;
-        public AnalogTag OnOff__11_3;
-        public AnalogTag W_Hi__11_4;
-        public AnalogTag W_HiHi__11_4;
-        public AnalogTag W_Lo__11_4;
-        public AnalogTag W_LoLo__11_4;
-        public AnalogTag W_Brk__11_4;
-        public AnalogTag OnOff__11_4;
-        public AnalogTag W_Hi__11_5;
-        public AnalogTag W_HiHi__11_5;
-        public AnalogTag W_Lo__11_5;
-        public AnalogTag W_LoLo__11_5;
-        public AnalogTag W_Brk__11_5;
-        public AnalogTag OnOff__11_5;
-        public AnalogTag W_Hi__11_6;
-        public AnalogTag W_HiHi__11_6;
-        public AnalogTag W_Lo__11_6;
-        public AnalogTag W_LoLo__11_6;
-        public AnalogTag W_Brk__11_6;
-        public AnalogTag OnOff__11_6;
-        public AnalogTag W_Hi__11_7;
-        public AnalogTag W_HiHi__11_7;
-        public AnalogTag W_Lo__11_7;
-        public AnalogTag W_LoLo__11_7;
-        public AnalogTag W_Brk__11_7;
-        public AnalogTag OnOff__11_7;
-        public AnalogTag W_Hi__11_8;
-        public AnalogTag W_HiHi__11_8;
-        public AnalogTag W_Lo__11_8;
-        public AnalogTag W_LoLo__11_8;
-        public AnalogTag W_Brk__11_8;
-        public AnalogTag OnOff__11_8;
-        public AnalogTag W_Hi__21_1;
-        public AnalogTag W_HiHi__21_1;
-        public AnalogTag W_Lo__21_1;
-        public AnalogTag W_LoLo__21_1;
-        public AnalogTag W_Brk__21_1;
-        public AnalogTag OnOff__21_1;
-        public AnalogTag W_Hi__21_2;
-        public AnalogTag W_HiHi__21_2;
-        public AnalogTag W_Lo__21_2;
-        public AnalogTag W_LoLo__21_2;
-        public AnalogTag W_Brk__21_2;
-        public AnalogTag OnOff__21_2;
-        public AnalogTag W_Hi__21_3;
-        public AnalogTag W_HiHi__21_3;
-        public AnalogTag W_Lo__21_3;
-        public AnalogTag W_LoLo__21_3;
-        public AnalogTag W_Brk__21_3;
-        public AnalogTag OnOff__21_3;
-        public AnalogTag W_Hi__21_4;
-        public AnalogTag W_HiHi__21_4;
-        public AnalogTag W_Lo__21_4;
-        public AnalogTag W_LoLo__21_4;
-        public AnalogTag W_Brk__21_4;
-        public AnalogTag OnOff__21_4;
-        public AnalogTag W_Hi__21_5;
-        public AnalogTag W_HiHi__21_5;
-        public AnalogTag W_Lo__21_5;
-        public AnalogTag W_LoLo__21_5;
-        public AnalogTag W_Brk__21_5;
-        public AnalogTag OnOff__21_5;
-        public AnalogTag W_Hi__21_6;
-        public AnalogTag W_HiHi__21_6;
-        public AnalogTag W_Lo__21_6;
-        public AnalogTag W_LoLo__21_6;
-        public AnalogTag W_Brk__21_6;
-        public AnalogTag OnOff__21_6;
-        public AnalogTag W_Hi__21_7;
-        public AnalogTag W_HiHi__21_7;
-        public AnalogTag W_Lo__21_7;
-        public AnalogTag W_LoLo__21_7;
-        public AnalogTag W_Brk__21_7;
-        public AnalogTag OnOff__21_7;
-        public AnalogTag W_Hi__21_8;
-        public AnalogTag W_HiHi__21_8;
-        public AnalogTag W_Lo__21_8;
-        public AnalogTag W_LoLo__21_8;
-        public AnalogTag W_Brk__21_8;
-        public AnalogTag OnOff__21_8;
-        public AnalogTag W_Hi__31_1;
-        public AnalogTag W_HiHi__31_1;
-        public AnalogTag W_Lo__31_1;
-        public AnalogTag W_LoLo__31_1;
-        public AnalogTag W_Brk__31_1;
-        public AnalogTag OnOff__31_1;
-        public AnalogTag W_Hi__31_2;
-        public AnalogTag W_HiHi__31_2;
-        public AnalogTag W_Lo__31_2;
-        public AnalogTag W_LoLo__31_2;
-        public AnalogTag W_Brk__31_2;
-        public AnalogTag OnOff__31_2;
-        public AnalogTag W_Hi__31_3;
-        public AnalogTag W_HiHi__31_3;
-        public AnalogTag W_Lo__31_3;
-        public AnalogTag W_LoLo__31_3;
-        public AnalogTag W_Brk__31_3;
-        public AnalogTag OnOff__31_3;
-        public AnalogTag W_Hi__31_4;
-        public AnalogTag W_HiHi__31_4;
-        public AnalogTag W_Lo__31_4;
-        public AnalogTag W_LoLo__31_4;
-        public AnalogTag W_Brk__31_4;
-        public AnalogTag OnOff__31_4;
-        public AnalogTag W_Hi__31_5;
-        public AnalogTag W_HiHi__31_5;
-        public AnalogTag W_Lo__31_5;
-        public AnalogTag W_LoLo__31_5;
-        public AnalogTag W_Brk__31_5;
-        public AnalogTag OnOff__31_5;
-        public AnalogTag W_Hi__31_6;
-        public AnalogTag W_HiHi__31_6;
-        public AnalogTag W_Lo__31_6;
-        public AnalogTag W_LoLo__31_6;
-        public AnalogTag W_Brk__31_6;
-        public AnalogTag OnOff__31_6;
-        public AnalogTag W_Hi__31_7;
-        public AnalogTag W_HiHi__31_7;
-        public AnalogTag W_Lo__31_7;
-        public AnalogTag W_LoLo__31_7;
-        public AnalogTag W_Brk__31_7;
-        public AnalogTag OnOff__31_7;
-        public AnalogTag W_Hi__31_8;
-        public AnalogTag W_HiHi__31_8;
-        public AnalogTag W_Lo__31_8;
-        public AnalogTag W_LoLo__31_8;
-        public AnalogTag W_Brk__31_8;
-        public AnalogTag OnOff__31_8;
-        /// <summary>
-        /// ScrN selects the target of a command. In Function2_2 it holds a channel number from 1 to
-        /// 24; in Function_mistery it holds a screen or scheduler code.
-        /// </summary>
-        public AnalogTag ScrN;
-        /// <summary>
-        /// NoBlink equal to 1 means alarm signalling is off; Function1_1 reads it and writes
-        /// nothing to it.
-        /// </summary>
-        public AnalogTag NoBlink;
-        /// <summary>
-        /// OnOff is a shared working value; Function2_2 toggles bit 0 of it and copies it into the
-        /// selected channel.
-        /// </summary>
-        public AnalogTag OnOff;
+
+    /// <summary>
+    /// Opens the page of the channel that ScrN picks: 1 to 24 (Screen1's channel boxes) on T__00,
+    /// 201 to 208 (MatAn's boxes) on MA__00. Scheduler slots 0 and 9 run it, so it also brings
+    /// these channels back from Screen50, where Function_mistery sends them.
+    /// </summary>
+    public void Function1() {
+        if ((ScrN >= 1) && (ScrN <= 24) && (CurrentPage != 51)) {
+            GotoPage(T__00);
+        }
+        if ((ScrN >= 201) && (ScrN <= 208) && (CurrentPage != 59)) {
+            GotoPage(MA__00);
+        }
+    }
 
     /// <summary>
     /// Switches alarm signalling. When NoBlink is 1 the method only logs "off" and returns, so
@@ -318,15 +160,14 @@ public partial class MainForm : System.Windows.Forms.Form, INotifyPropertyChange
         W_Lo__31_8.Value = 0;
     }
 	/// <summary>
-	/// Navigation by ScrN. A value of 0 goes to the first page and then still reaches the else
-	/// branch, because the second test is a separate if. So ScrN 0 also ends on Screen50.
+	/// Navigation by ScrN. A value of 0 goes to the first page.
 	/// </summary>
 	public void Function_mistery() {
         if (ScrN == 0) {
             GotoFirstPage();
         }
-        // 190 opens MatAn. Every other value, 0 included, opens Screen50.
-        if (ScrN == 190) {
+        // 190 opens MatAn. Every other value opens Screen50.
+        else if (ScrN == 190) {
             GotoPage(MatAn);
         }
 		else

@@ -2,7 +2,6 @@ using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using DataStore;
-using JerrysLib;
 using Process;
 
 namespace GeneratedForm

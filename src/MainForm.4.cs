@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.IO;
-using JerrysLib;
 using Process;
 using DataStore;
 

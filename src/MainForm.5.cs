@@ -1,9 +1,6 @@
 namespace GeneratedForm {
     using System.ComponentModel;
     using System.Windows.Forms;
-    using Control;
-    using JerrysLib;
-    using JerrysLib.MyControl;
 
     public partial class MainForm : System.Windows.Forms.Form, System.ComponentModel.INotifyPropertyChanged {
         /// <summary>
@@ -552,7 +549,7 @@ namespace GeneratedForm {
             this.GotoPage(this.Screen32MA);
         }
         public void Screen32MAButton27_Clicked() {
-            this.SetValuetoTag(ScrN, 101);
+            this.SetValuetoTag(ScrN, 100);
             this.GotoPage(this.Screen32);
         }
         public void Screen32MAButton28_Clicked() {
@@ -813,7 +810,7 @@ namespace GeneratedForm {
         }
         public void Screen35Button28_Clicked() {
             this.SetValuetoTag(ScrN, 102);
-            this.GotoPage(this.Screen34);
+            this.GotoPage(this.Screen35);
         }
         public void Screen35Button20_Released() {
             this.SetHistoricalTrendBox("FirstPage", 0);

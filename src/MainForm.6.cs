@@ -20,7 +20,7 @@ namespace GeneratedForm
 		#region Tags Declaration
 		/// <summary>
 		/// Each tag is built with an integer and an initial value. The integers in this region are
-		/// unique and mostly rise by one per declaration. 11 and 31 to 35 do not appear. Any new
+		/// unique and mostly rise by one per declaration. 31 to 35 do not appear. Any new
 		/// tag needs an integer no other declaration uses.
 		/// </summary>
 		public AnalogTag CurrentPage = new AnalogTag(0,1.0);
@@ -29,14 +29,12 @@ namespace GeneratedForm
 		public AnalogTag TriggerPer100ms = new AnalogTag(3,0);
 		public AnalogTag TriggerPer1sec = new AnalogTag(4,0);
 		public AnalogTag MemoryFull = new AnalogTag(5,0);
-		public AnalogTag MemoryUesdPresent = new AnalogTag(6,0);
+		public AnalogTag MemoryAvailablePresent = new AnalogTag(6,0);
 		public AnalogTag NumberofRealtimeAlarm = new AnalogTag(7,0);
 		public AnalogTag NumberofHistoricalAlarm = new AnalogTag(8,0);
 		public AnalogTag ScreenSaverTime = new AnalogTag(9,0);
 		public AnalogTag BeeperEnable = new AnalogTag(10,0);
-		/// <summary>
-		/// The count jumps from 10 to 12 here, so no tag in this list is built with 11.
-		/// </summary>
+		public AnalogTag BeepVolume = new AnalogTag(11,0);
 		public AnalogTag Backlight = new AnalogTag(12,0);
 		public AnalogTag RTC_Day = new AnalogTag(13,0);
 		public AnalogTag RTC_Month = new AnalogTag(14,0);

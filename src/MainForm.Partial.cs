@@ -1,4 +1,3 @@
-using JerrysLib;
 using System;
 using System.ComponentModel;
 using System.Drawing.Drawing2D;
@@ -6,11 +5,6 @@ using System.Drawing.Imaging;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 
-using Res = Resources.Resource;
-using FormConst = Tp4.FormConst;
-using FormCanvas = Tp4.FormCanvas;
-using FormUtil = Tp4.FormUtil;
-using Tp4;
 using System.ComponentModel;
 using System.Windows.Forms;
 using DataStore;

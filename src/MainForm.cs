@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Process;
 using System.Windows.Forms;
-using DrawingStudioTrends;
 using ControlsLib;
 
 namespace GeneratedForm

@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Drawing.Printing;
-using JerrysLib;
 using System.Security;
 using ControlsLib;
 using Microsoft.Win32.SafeHandles;

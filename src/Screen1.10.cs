@@ -1,7 +1,5 @@
 using System.Windows.Forms;
 using ControlsLib;
-using ConfigLib;
-using DriverLib;
 
 namespace GeneratedForm
 {

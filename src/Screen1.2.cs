@@ -1,5 +1,4 @@
 using System.Runtime.CompilerServices;
-using JerrysLib;
 using Process;
 using ControlsLib;
 using DataStore;

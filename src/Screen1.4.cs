@@ -1,14 +1,10 @@
-using JerrysLib;
 using ControlsLib;
-using ProcessStore;
-using DataSpace;
 using System;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 using System.Resources;
 
-using TagContext = ProcessStore.ContextClass;
 
 namespace GeneratedForm {
 	public partial class Screen1 : ControlsLib.ScreenFm

@@ -9,7 +9,6 @@ using System.Net.Sockets;
 using DataStore;
 
 using Process;
-using JerrysLib;
 #line 13 "Panel.design.cs"
 
 using System.Windows.Forms;

@@ -1,4 +1,3 @@
-using JerrysLib;
 using ControlsLib;
 using System;
 using System.Drawing;

@@ -2,8 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using ControlsLib;
-using STDP;
-using CustomExtensions;
 
 namespace GeneratedForm {
     public partial class Screen1 : ScreenFm {

@@ -7,18 +7,7 @@ using System.Windows.Forms;
 using ControlsLib;
 
 using System.Resources;
-using Support;
-using JerrysLib;
 using DataStore;
-using ActiveCaption;
-using SymbolFamily;
-using SymbolFactory;
-using Symbol;
-using SymbolLevelA;
-using SymbolFactoryNet;
-using SymbolFactoryNetEngine;
-using Symbol.Neptune;
-using SymbolLevelA.Neptune;
 
 using Process;
 

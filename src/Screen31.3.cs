@@ -3,12 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Net.Sockets;
 using System.Resources;
-using StdPlatform;
-using CommonStructs;
-using DataStructs;
-using MainClass;
-using Controls;
-using DBBufers;
 
 
 namespace GeneratedForm

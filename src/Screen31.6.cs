@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 
 using ControlsLib;
-using ObberiaLib;
 
 namespace GeneratedForm {
 	public partial class Screen31 : ScreenFm {

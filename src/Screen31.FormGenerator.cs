@@ -5,7 +5,6 @@ namespace GeneratedForm
   using System.Windows.Forms;
 
   using ControlsLib;
-  using JerrysLib;
   using DataStore;
 
   public partial class Screen31 : ScreenFm

@@ -3,7 +3,6 @@ using System.Timers;
 using System.Windows.Forms;
 using System.Drawing;
 using DataStore;
-using JerrysLib;
 using ControlsLib;
 using Process;
 

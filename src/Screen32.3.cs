@@ -1,6 +1,5 @@
 using ControlsLib;
 using DataStore;
-using JerrysLib;
 using System.Drawing;
 using System.Windows.Forms;
 

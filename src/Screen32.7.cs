@@ -2,7 +2,6 @@ namespace GeneratedForm
 {
     using System.Drawing;
     using System.Windows.Forms;
-    using JerrysLib;
     using ControlsLib;
     using DataStore;
 

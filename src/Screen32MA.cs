@@ -223,7 +223,7 @@ namespace GeneratedForm
             this.Button27.Bands.Add(bd_Button27_1);
             this.Button27.CJK.Add("");
             this.Button27.CJK.Add("");
-            this.Button27.Clicked = "SetValuetoTag(ScrN,101);\r\nGotoPage(Screen32);\r\n";
+            this.Button27.Clicked = "SetValuetoTag(ScrN,100);\r\nGotoPage(Screen32);\r\n";
             this.Button27.Enable = true;
             this.Button27.FontName = "Arial";
             this.Button27.FontSize = 12;

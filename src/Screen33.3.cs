@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using System.Drawing;
 using ControlsLib;
-using ObberiaLib;
 
 namespace GeneratedForm
 {
@@ -15,17 +14,17 @@ namespace GeneratedForm
 			// 
 			// Rect55
 			// 
-			base.Rect55.Location = new System.Drawing.Point(713, 132);
-			base.Rect55.Name = "Rect55";
-			base.Rect55.ResourceName = "ScreenFmRect55";
-			base.Rect55.Size = new System.Drawing.Size(10, 10);
-			base.Rect55.TagBinding = "Ev__31_7";
-			base.Rect55.TagBitNo = 32;
+			this.Rect55.Location = new System.Drawing.Point(713, 132);
+			this.Rect55.Name = "Rect55";
+			this.Rect55.ResourceName = "ScreenFmRect55";
+			this.Rect55.Size = new System.Drawing.Size(10, 10);
+			this.Rect55.TagBinding = "Ev__31_7";
+			this.Rect55.TagBitNo = 32;
 			// 
 			// Rect48
 			// 
-			base.Rect48._TagBinding = new BindingClass("Ev__21_7", 32);
-			base.Rect48._Visible = false;
+			this.Rect48._TagBinding = new BindingClass("Ev__21_7", 32);
+			this.Rect48._Visible = false;
 			{
 				BandData _band = new BandData();
 				_band.BackColor =  System.Drawing.Color.FromArgb(255, 255, 255);
@@ -33,7 +32,7 @@ namespace GeneratedForm
 				_band.ForeColor =  System.Drawing.Color.Transparent;
 				_band.Text = "Rect1";
 				_band.Visible = false;
-				base.Rect48.Bands.Add(_band);
+				this.Rect48.Bands.Add(_band);
 			}
 			{
 				BandData _band = new BandData();
@@ -44,7 +43,7 @@ namespace GeneratedForm
 				_band.No = 1;
 				_band.Text = "Rect1";
 				_band.Value = -5;
-				base.Rect48.Bands.Add(_band);
+				this.Rect48.Bands.Add(_band);
 			}
 			{
 				BandData _band = new BandData();
@@ -55,7 +54,7 @@ namespace GeneratedForm
 				_band.Text = "Rect1";
 				_band.Value = -4;
 				_band.Visible = false;
-				base.Rect48.Bands.Add(_band);
+				this.Rect48.Bands.Add(_band);
 			}
 			{
 				BandData _band = new BandData();
@@ -66,7 +65,7 @@ namespace GeneratedForm
 				_band.No = 3;
 				_band.Text = "Rect1";
 				_band.Value = -3;
-				base.Rect48.Bands.Add(_band);
+				this.Rect48.Bands.Add(_band);
 			}
 			{
 				BandData _band = new BandData();
@@ -77,7 +76,7 @@ namespace GeneratedForm
 				_band.Text = "Rect1";
 				_band.Value = -2;
 				_band.Visible = false;
-				base.Rect48.Bands.Add(_band);
+				this.Rect48.Bands.Add(_band);
 			}
 			{
 				BandData _band = new BandData();
@@ -87,7 +86,7 @@ namespace GeneratedForm
 				_band.No = 5;
 				_band.Text = "Rect1";
 				_band.Visible = false;
-				base.Rect48.Bands.Add(_band);
+				this.Rect48.Bands.Add(_band);
 			}
 			{
 				BandData _band = new BandData();
@@ -98,7 +97,7 @@ namespace GeneratedForm
 				_band.No = 6;
 				_band.Text = "Rect1";
 				_band.Value = 1;
-				base.Rect48.Bands.Add(_band);
+				this.Rect48.Bands.Add(_band);
 			}
 			{
 				BandData _band = new BandData();
@@ -109,7 +108,7 @@ namespace GeneratedForm
 				_band.Text = "Rect1";
 				_band.Value = 2;
 				_band.Visible = false;
-				base.Rect48.Bands.Add(_band);
+				this.Rect48.Bands.Add(_band);
 			}
 			{
 				BandData _band = new BandData();
@@ -120,7 +119,7 @@ namespace GeneratedForm
 				_band.No = 8;
 				_band.Text = "Rect1";
 				_band.Value = 3;
-				base.Rect48.Bands.Add(_band);
+				this.Rect48.Bands.Add(_band);
 			}
 			{
 				BandData _band = new BandData();
@@ -131,7 +130,7 @@ namespace GeneratedForm
 				_band.Text = "Rect1";
 				_band.Value = 4;
 				_band.Visible = false;
-				base.Rect48.Bands.Add(_band);
+				this.Rect48.Bands.Add(_band);
 			}
 			{
 				BandData _band = new BandData();
@@ -142,7 +141,7 @@ namespace GeneratedForm
 				_band.No = 10;
 				_band.Text = "Rect1";
 				_band.Value = 5;
-				base.Rect48.Bands.Add(_band);
+				this.Rect48.Bands.Add(_band);
 			}
 			{
 				BandData _band = new BandData();
@@ -153,7 +152,7 @@ namespace GeneratedForm
 				_band.Text = "Rect1";
 				_band.Value = 6;
 				_band.Visible = false;
-				base.Rect48.Bands.Add(_band);
+				this.Rect48.Bands.Add(_band);
 			}
 			{
 				BandData _band = new BandData();
@@ -164,26 +163,26 @@ namespace GeneratedForm
 				_band.No = 12;
 				_band.Text = "Rect1";
 				_band.Value = 7;
-				base.Rect48.Bands.Add(_band);
+				this.Rect48.Bands.Add(_band);
 			}
-			base.Rect48.Enable = true;
-			base.Rect48.FillColor =  System.Drawing.Color.FromArgb(255, 255, 255);
-			base.Rect48.FontName = "Tahoma";
-			base.Rect48.FontSize = 12;
-			base.Rect48.FontStyle = 0;
-			base.Rect48.Fore_Color =  System.Drawing.Color.Transparent;
-			base.Rect48.GroupName = "";
-			base.Rect48.Location = new System.Drawing.Point(713, 94);
-			base.Rect48.Name = "Rect48";
-			base.Rect48.ResourceName = "ScreenFmRect48";
-			base.Rect48.Size = new System.Drawing.Size(10, 10);
-			base.Rect48.TagBinding = "Ev__21_7";
-			base.Rect48.TagBitNo = 32;
+			this.Rect48.Enable = true;
+			this.Rect48.FillColor =  System.Drawing.Color.FromArgb(255, 255, 255);
+			this.Rect48.FontName = "Tahoma";
+			this.Rect48.FontSize = 12;
+			this.Rect48.FontStyle = 0;
+			this.Rect48.Fore_Color =  System.Drawing.Color.Transparent;
+			this.Rect48.GroupName = "";
+			this.Rect48.Location = new System.Drawing.Point(713, 94);
+			this.Rect48.Name = "Rect48";
+			this.Rect48.ResourceName = "ScreenFmRect48";
+			this.Rect48.Size = new System.Drawing.Size(10, 10);
+			this.Rect48.TagBinding = "Ev__21_7";
+			this.Rect48.TagBitNo = 32;
 			// 
 			// Rect41
 			// 
-			base.Rect41._TagBinding = new BindingClass("Ev__11_8", 32);
-			base.Rect41._Visible = false;
+			this.Rect41._TagBinding = new BindingClass("Ev__11_8", 32);
+			this.Rect41._Visible = false;
 			{
 				BandData _band = new BandData();
 				_band.BackColor =  System.Drawing.Color.FromArgb(255, 255, 255);
@@ -191,7 +190,7 @@ namespace GeneratedForm
 				_band.ForeColor =  System.Drawing.Color.Transparent;
 				_band.Text = "Rect1";
 				_band.Visible = false;
-				base.Rect41.Bands.Add(_band);
+				this.Rect41.Bands.Add(_band);
 			}
 			{
 				BandData _band = new BandData();
@@ -202,7 +201,7 @@ namespace GeneratedForm
 				_band.No = 1;
 				_band.Text = "Rect1";
 				_band.Value = -5;
-				base.Rect41.Bands.Add(_band);
+				this.Rect41.Bands.Add(_band);
 			}
 			{
 				BandData _band = new BandData();
@@ -213,7 +212,7 @@ namespace GeneratedForm
 				_band.Text = "Rect1";
 				_band.Value = -4;
 				_band.Visible = false;
-				base.Rect41.Bands.Add(_band);
+				this.Rect41.Bands.Add(_band);
 			}
 			{
 				BandData _band = new BandData();
@@ -224,7 +223,7 @@ namespace GeneratedForm
 				_band.No = 3;
 				_band.Text = "Rect1";
 				_band.Value = -3;
-				base.Rect41.Bands.Add(_band);
+				this.Rect41.Bands.Add(_band);
 			}
 			{
 				BandData _band = new BandData();
@@ -235,7 +234,7 @@ namespace GeneratedForm
 				_band.Text = "Rect1";
 				_band.Value = -2;
 				_band.Visible = false;
-				base.Rect41.Bands.Add(_band);
+				this.Rect41.Bands.Add(_band);
 			}
 			{
 				BandData _band = new BandData();
@@ -245,7 +244,7 @@ namespace GeneratedForm
 				_band.No = 5;
 				_band.Text = "Rect1";
 				_band.Visible = false;
-				base.Rect41.Bands.Add(_band);
+				this.Rect41.Bands.Add(_band);
 			}
 			{
 				BandData _band = new BandData();
@@ -256,7 +255,7 @@ namespace GeneratedForm
 				_band.No = 6;
 				_band.Text = "Rect1";
 				_band.Value = 1;
-				base.Rect41.Bands.Add(_band);
+				this.Rect41.Bands.Add(_band);
 			}
 			{
 				BandData _band = new BandData();
@@ -267,7 +266,7 @@ namespace GeneratedForm
 				_band.Text = "Rect1";
 				_band.Value = 2;
 				_band.Visible = false;
-				base.Rect41.Bands.Add(_band);
+				this.Rect41.Bands.Add(_band);
 			}
 			{
 				BandData _band = new BandData();
@@ -278,7 +277,7 @@ namespace GeneratedForm
 				_band.No = 8;
 				_band.Text = "Rect1";
 				_band.Value = 3;
-				base.Rect41.Bands.Add(_band);
+				this.Rect41.Bands.Add(_band);
 			}
 			{
 				BandData _band = new BandData();
@@ -289,7 +288,7 @@ namespace GeneratedForm
 				_band.Text = "Rect1";
 				_band.Value = 4;
 				_band.Visible = false;
-				base.Rect41.Bands.Add(_band);
+				this.Rect41.Bands.Add(_band);
 			}
 			{
 				BandData _band = new BandData();
@@ -300,7 +299,7 @@ namespace GeneratedForm
 				_band.No = 10;
 				_band.Text = "Rect1";
 				_band.Value = 5;
-				base.Rect41.Bands.Add(_band);
+				this.Rect41.Bands.Add(_band);
 			}
 			{
 				BandData _band = new BandData();
@@ -311,7 +310,7 @@ namespace GeneratedForm
 				_band.Text = "Rect1";
 				_band.Value = 6;
 				_band.Visible = false;
-				base.Rect41.Bands.Add(_band);
+				this.Rect41.Bands.Add(_band);
 			}
 			{
 				BandData _band = new BandData();
@@ -322,26 +321,26 @@ namespace GeneratedForm
 				_band.No = 12;
 				_band.Text = "Rect1";
 				_band.Value = 7;
-				base.Rect41.Bands.Add(_band);
+				this.Rect41.Bands.Add(_band);
 			}
-			base.Rect41.Enable = true;
-			base.Rect41.FillColor =  System.Drawing.Color.FromArgb(255, 255, 255);
-			base.Rect41.FontName = "Tahoma";
-			base.Rect41.FontSize = 12;
-			base.Rect41.FontStyle = 0;
-			base.Rect41.Fore_Color =  System.Drawing.Color.Transparent;
-			base.Rect41.GroupName = "";
-			base.Rect41.Location = new System.Drawing.Point(811, 56);
-			base.Rect41.Name = "Rect41";
-			base.Rect41.ResourceName = "ScreenFmRect41";
-			base.Rect41.Size = new System.Drawing.Size(10, 10);
-			base.Rect41.TagBinding = "Ev__11_8";
-			base.Rect41.TagBitNo = 32;
+			this.Rect41.Enable = true;
+			this.Rect41.FillColor =  System.Drawing.Color.FromArgb(255, 255, 255);
+			this.Rect41.FontName = "Tahoma";
+			this.Rect41.FontSize = 12;
+			this.Rect41.FontStyle = 0;
+			this.Rect41.Fore_Color =  System.Drawing.Color.Transparent;
+			this.Rect41.GroupName = "";
+			this.Rect41.Location = new System.Drawing.Point(811, 56);
+			this.Rect41.Name = "Rect41";
+			this.Rect41.ResourceName = "ScreenFmRect41";
+			this.Rect41.Size = new System.Drawing.Size(10, 10);
+			this.Rect41.TagBinding = "Ev__11_8";
+			this.Rect41.TagBitNo = 32;
 			// 
 			// Rect54
 			// 
-			base.Rect54._TagBinding = new BindingClass("Ev__31_6", 32);
-			base.Rect54._Visible = false;
+			this.Rect54._TagBinding = new BindingClass("Ev__31_6", 32);
+			this.Rect54._Visible = false;
 			{
 				BandData _band = new BandData();
 				_band.BackColor =  System.Drawing.Color.FromArgb(255, 255, 255);
@@ -349,7 +348,7 @@ namespace GeneratedForm
 				_band.ForeColor =  System.Drawing.Color.Transparent;
 				_band.Text = "Rect1";
 				_band.Visible = false;
-				base.Rect54.Bands.Add(_band);
+				this.Rect54.Bands.Add(_band);
 			}
 			{
 				BandData _band = new BandData();
@@ -360,7 +359,7 @@ namespace GeneratedForm
 				_band.No = 1;
 				_band.Text = "Rect1";
 				_band.Value = -5;
-				base.Rect54.Bands.Add(_band);
+				this.Rect54.Bands.Add(_band);
 			}
 			{
 				BandData _band = new BandData();
@@ -371,7 +370,7 @@ namespace GeneratedForm
 				_band.Text = "Rect1";
 				_band.Value = -4;
 				_band.Visible = false;
-				base.Rect54.Bands.Add(_band);
+				this.Rect54.Bands.Add(_band);
 			}
 			{
 				BandData _band = new BandData();
@@ -382,7 +381,7 @@ namespace GeneratedForm
 				_band.No = 3;
 				_band.Text = "Rect1";
 				_band.Value = -3;
-				base.Rect54.Bands.Add(_band);
+				this.Rect54.Bands.Add(_band);
 			}
 			{
 				BandData _band = new BandData();
@@ -393,7 +392,7 @@ namespace GeneratedForm
 				_band.Text = "Rect1";
 				_band.Value = -2;
 				_band.Visible = false;
-				base.Rect54.Bands.Add(_band);
+				this.Rect54.Bands.Add(_band);
 			}
 			{
 				BandData _band = new BandData();
@@ -403,7 +402,7 @@ namespace GeneratedForm
 				_band.No = 5;
 				_band.Text = "Rect1";
 				_band.Visible = false;
-				base.Rect54.Bands.Add(_band);
+				this.Rect54.Bands.Add(_band);
 			}
 			{
 				BandData _band = new BandData();
@@ -414,7 +413,7 @@ namespace GeneratedForm
 				_band.No = 6;
 				_band.Text = "Rect1";
 				_band.Value = 1;
-				base.Rect54.Bands.Add(_band);
+				this.Rect54.Bands.Add(_band);
 			}
 			{
 				BandData _band = new BandData();
@@ -425,7 +424,7 @@ namespace GeneratedForm
 				_band.Text = "Rect1";
 				_band.Value = 2;
 				_band.Visible = false;
-				base.Rect54.Bands.Add(_band);
+				this.Rect54.Bands.Add(_band);
 			}
 			{
 				BandData _band = new BandData();
@@ -436,7 +435,7 @@ namespace GeneratedForm
 				_band.No = 8;
 				_band.Text = "Rect1";
 				_band.Value = 3;
-				base.Rect54.Bands.Add(_band);
+				this.Rect54.Bands.Add(_band);
 			}
 			{
 				BandData _band = new BandData();
@@ -447,7 +446,7 @@ namespace GeneratedForm
 				_band.Text = "Rect1";
 				_band.Value = 4;
 				_band.Visible = false;
-				base.Rect54.Bands.Add(_band);
+				this.Rect54.Bands.Add(_band);
 			}
 			{
 				BandData _band = new BandData();
@@ -458,7 +457,7 @@ namespace GeneratedForm
 				_band.No = 10;
 				_band.Text = "Rect1";
 				_band.Value = 5;
-				base.Rect54.Bands.Add(_band);
+				this.Rect54.Bands.Add(_band);
 			}
 			{
 				BandData _band = new BandData();
@@ -469,7 +468,7 @@ namespace GeneratedForm
 				_band.Text = "Rect1";
 				_band.Value = 6;
 				_band.Visible = false;
-				base.Rect54.Bands.Add(_band);
+				this.Rect54.Bands.Add(_band);
 			}
 			{
 				BandData _band = new BandData();
@@ -480,26 +479,26 @@ namespace GeneratedForm
 				_band.No = 12;
 				_band.Text = "Rect1";
 				_band.Value = 7;
-				base.Rect54.Bands.Add(_band);
+				this.Rect54.Bands.Add(_band);
 			}
-			base.Rect54.Enable = true;
-			base.Rect54.FillColor =  System.Drawing.Color.FromArgb(255, 255, 255);
-			base.Rect54.FontName = "Tahoma";
-			base.Rect54.FontSize = 12;
-			base.Rect54.FontStyle = 0;
-			base.Rect54.Fore_Color =  System.Drawing.Color.Transparent;
-			base.Rect54.GroupName = "";
-			base.Rect54.Location = new System.Drawing.Point(615, 132);
-			base.Rect54.Name = "Rect54";
-			base.Rect54.ResourceName = "ScreenFmRect54";
-			base.Rect54.Size = new System.Drawing.Size(10, 10);
-			base.Rect54.TagBinding = "Ev__31_6";
-			base.Rect54.TagBitNo = 32;
+			this.Rect54.Enable = true;
+			this.Rect54.FillColor =  System.Drawing.Color.FromArgb(255, 255, 255);
+			this.Rect54.FontName = "Tahoma";
+			this.Rect54.FontSize = 12;
+			this.Rect54.FontStyle = 0;
+			this.Rect54.Fore_Color =  System.Drawing.Color.Transparent;
+			this.Rect54.GroupName = "";
+			this.Rect54.Location = new System.Drawing.Point(615, 132);
+			this.Rect54.Name = "Rect54";
+			this.Rect54.ResourceName = "ScreenFmRect54";
+			this.Rect54.Size = new System.Drawing.Size(10, 10);
+			this.Rect54.TagBinding = "Ev__31_6";
+			this.Rect54.TagBitNo = 32;
 			// 
 			// Rect47
 			// 
-			base.Rect47._TagBinding = new BindingClass("Ev__21_6", 32);
-			base.Rect47._Visible = false;
+			this.Rect47._TagBinding = new BindingClass("Ev__21_6", 32);
+			this.Rect47._Visible = false;
 			{
 				BandData _band = new BandData();
 				_band.BackColor =  System.Drawing.Color.FromArgb(255, 255, 255);
@@ -507,7 +506,7 @@ namespace GeneratedForm
 				_band.ForeColor =  System.Drawing.Color.Transparent;
 				_band.Text = "Rect1";
 				_band.Visible = false;
-				base.Rect47.Bands.Add(_band);
+				this.Rect47.Bands.Add(_band);
 			}
 			{
 				BandData _band = new BandData();
@@ -518,7 +517,7 @@ namespace GeneratedForm
 				_band.No = 1;
 				_band.Text = "Rect1";
 				_band.Value = -5;
-				base.Rect47.Bands.Add(_band);
+				this.Rect47.Bands.Add(_band);
 			}
 			{
 				BandData _band = new BandData();
@@ -529,7 +528,7 @@ namespace GeneratedForm
 				_band.Text = "Rect1";
 				_band.Value = -4;
 				_band.Visible = false;
-				base.Rect47.Bands.Add(_band);
+				this.Rect47.Bands.Add(_band);
 			}
 			{
 				BandData _band = new BandData();
@@ -540,7 +539,7 @@ namespace GeneratedForm
 				_band.No = 3;
 				_band.Text = "Rect1";
 				_band.Value = -3;
-				base.Rect47.Bands.Add(_band);
+				this.Rect47.Bands.Add(_band);
 			}
 			{
 				BandData _band = new BandData();
@@ -551,7 +550,7 @@ namespace GeneratedForm
 				_band.Text = "Rect1";
 				_band.Value = -2;
 				_band.Visible = false;
-				base.Rect47.Bands.Add(_band);
+				this.Rect47.Bands.Add(_band);
 			}
 			{
 				BandData _band = new BandData();
@@ -561,7 +560,7 @@ namespace GeneratedForm
 				_band.No = 5;
 				_band.Text = "Rect1";
 				_band.Visible = false;
-				base.Rect47.Bands.Add(_band);
+				this.Rect47.Bands.Add(_band);
 			}
 			{
 				BandData _band = new BandData();
@@ -572,7 +571,7 @@ namespace GeneratedForm
 				_band.No = 6;
 				_band.Text = "Rect1";
 				_band.Value = 1;
-				base.Rect47.Bands.Add(_band);
+				this.Rect47.Bands.Add(_band);
 			}
 			{
 				BandData _band = new BandData();
@@ -583,7 +582,7 @@ namespace GeneratedForm
 				_band.Text = "Rect1";
 				_band.Value = 2;
 				_band.Visible = false;
-				base.Rect47.Bands.Add(_band);
+				this.Rect47.Bands.Add(_band);
 			}
 			{
 				BandData _band = new BandData();
@@ -594,7 +593,7 @@ namespace GeneratedForm
 				_band.No = 8;
 				_band.Text = "Rect1";
 				_band.Value = 3;
-				base.Rect47.Bands.Add(_band);
+				this.Rect47.Bands.Add(_band);
 			}
 			{
 				BandData _band = new BandData();
@@ -605,7 +604,7 @@ namespace GeneratedForm
 				_band.Text = "Rect1";
 				_band.Value = 4;
 				_band.Visible = false;
-				base.Rect47.Bands.Add(_band);
+				this.Rect47.Bands.Add(_band);
 			}
 			{
 				BandData _band = new BandData();
@@ -616,7 +615,7 @@ namespace GeneratedForm
 				_band.No = 10;
 				_band.Text = "Rect1";
 				_band.Value = 5;
-				base.Rect47.Bands.Add(_band);
+				this.Rect47.Bands.Add(_band);
 			}
 			{
 				BandData _band = new BandData();
@@ -627,7 +626,7 @@ namespace GeneratedForm
 				_band.Text = "Rect1";
 				_band.Value = 6;
 				_band.Visible = false;
-				base.Rect47.Bands.Add(_band);
+				this.Rect47.Bands.Add(_band);
 			}
 			{
 				BandData _band = new BandData();
@@ -638,26 +637,26 @@ namespace GeneratedForm
 				_band.No = 12;
 				_band.Text = "Rect1";
 				_band.Value = 7;
-				base.Rect47.Bands.Add(_band);
+				this.Rect47.Bands.Add(_band);
 			}
-			base.Rect47.Enable = true;
-			base.Rect47.FillColor =  System.Drawing.Color.FromArgb(255, 255, 255);
-			base.Rect47.FontName = "Tahoma";
-			base.Rect47.FontSize = 12;
-			base.Rect47.FontStyle = 0;
-			base.Rect47.Fore_Color =  System.Drawing.Color.Transparent;
-			base.Rect47.GroupName = "";
-			base.Rect47.Location = new System.Drawing.Point(615, 94);
-			base.Rect47.Name = "Rect47";
-			base.Rect47.ResourceName = "ScreenFmRect47";
-			base.Rect47.Size = new System.Drawing.Size(10, 10);
-			base.Rect47.TagBinding = "Ev__21_6";
-			base.Rect47.TagBitNo = 32;
+			this.Rect47.Enable = true;
+			this.Rect47.FillColor =  System.Drawing.Color.FromArgb(255, 255, 255);
+			this.Rect47.FontName = "Tahoma";
+			this.Rect47.FontSize = 12;
+			this.Rect47.FontStyle = 0;
+			this.Rect47.Fore_Color =  System.Drawing.Color.Transparent;
+			this.Rect47.GroupName = "";
+			this.Rect47.Location = new System.Drawing.Point(615, 94);
+			this.Rect47.Name = "Rect47";
+			this.Rect47.ResourceName = "ScreenFmRect47";
+			this.Rect47.Size = new System.Drawing.Size(10, 10);
+			this.Rect47.TagBinding = "Ev__21_6";
+			this.Rect47.TagBitNo = 32;
 			// 
 			// Rect40
 			// 
-			base.Rect40._TagBinding = new BindingClass("Ev__11_7", 32);
-			base.Rect40._Visible = false;
+			this.Rect40._TagBinding = new BindingClass("Ev__11_7", 32);
+			this.Rect40._Visible = false;
 			{
 				BandData _band = new BandData();
 				_band.BackColor =  System.Drawing.Color.FromArgb(255, 255, 255);
@@ -665,7 +664,7 @@ namespace GeneratedForm
 				_band.ForeColor =  System.Drawing.Color.Transparent;
 				_band.Text = "Rect1";
 				_band.Visible = false;
-				base.Rect40.Bands.Add(_band);
+				this.Rect40.Bands.Add(_band);
 			}
 			{
 				BandData _band = new BandData();
@@ -676,7 +675,7 @@ namespace GeneratedForm
 				_band.No = 1;
 				_band.Text = "Rect1";
 				_band.Value = -5;
-				base.Rect40.Bands.Add(_band);
+				this.Rect40.Bands.Add(_band);
 			}
 			{
 				BandData _band = new BandData();
@@ -687,7 +686,7 @@ namespace GeneratedForm
 				_band.Text = "Rect1";
 				_band.Value = -4;
 				_band.Visible = false;
-				base.Rect40.Bands.Add(_band);
+				this.Rect40.Bands.Add(_band);
 			}
 			{
 				BandData _band = new BandData();
@@ -698,7 +697,7 @@ namespace GeneratedForm
 				_band.No = 3;
 				_band.Text = "Rect1";
 				_band.Value = -3;
-				base.Rect40.Bands.Add(_band);
+				this.Rect40.Bands.Add(_band);
 			}
 			{
 				BandData _band = new BandData();
@@ -709,7 +708,7 @@ namespace GeneratedForm
 				_band.Text = "Rect1";
 				_band.Value = -2;
 				_band.Visible = false;
-				base.Rect40.Bands.Add(_band);
+				this.Rect40.Bands.Add(_band);
 			}
 			{
 				BandData _band = new BandData();
@@ -719,7 +718,7 @@ namespace GeneratedForm
 				_band.No = 5;
 				_band.Text = "Rect1";
 				_band.Visible = false;
-				base.Rect40.Bands.Add(_band);
+				this.Rect40.Bands.Add(_band);
 			}
 			{
 				BandData _band = new BandData();
@@ -730,7 +729,7 @@ namespace GeneratedForm
 				_band.No = 6;
 				_band.Text = "Rect1";
 				_band.Value = 1;
-				base.Rect40.Bands.Add(_band);
+				this.Rect40.Bands.Add(_band);
 			}
 			{
 				BandData _band = new BandData();
@@ -741,7 +740,7 @@ namespace GeneratedForm
 				_band.Text = "Rect1";
 				_band.Value = 2;
 				_band.Visible = false;
-				base.Rect40.Bands.Add(_band);
+				this.Rect40.Bands.Add(_band);
 			}
 			{
 				BandData _band = new BandData();
@@ -752,7 +751,7 @@ namespace GeneratedForm
 				_band.No = 8;
 				_band.Text = "Rect1";
 				_band.Value = 3;
-				base.Rect40.Bands.Add(_band);
+				this.Rect40.Bands.Add(_band);
 			}
 			{
 				BandData _band = new BandData();
@@ -763,7 +762,7 @@ namespace GeneratedForm
 				_band.Text = "Rect1";
 				_band.Value = 4;
 				_band.Visible = false;
-				base.Rect40.Bands.Add(_band);
+				this.Rect40.Bands.Add(_band);
 			}
 			{
 				BandData _band = new BandData();
@@ -774,7 +773,7 @@ namespace GeneratedForm
 				_band.No = 10;
 				_band.Text = "Rect1";
 				_band.Value = 5;
-				base.Rect40.Bands.Add(_band);
+				this.Rect40.Bands.Add(_band);
 			}
 			{
 				BandData _band = new BandData();
@@ -785,7 +784,7 @@ namespace GeneratedForm
 				_band.Text = "Rect1";
 				_band.Value = 6;
 				_band.Visible = false;
-				base.Rect40.Bands.Add(_band);
+				this.Rect40.Bands.Add(_band);
 			}
 			{
 				BandData _band = new BandData();
@@ -796,26 +795,26 @@ namespace GeneratedForm
 				_band.No = 12;
 				_band.Text = "Rect1";
 				_band.Value = 7;
-				base.Rect40.Bands.Add(_band);
+				this.Rect40.Bands.Add(_band);
 			}
-			base.Rect40.Enable = true;
-			base.Rect40.FillColor =  System.Drawing.Color.FromArgb(255, 255, 255);
-			base.Rect40.FontName = "Tahoma";
-			base.Rect40.FontSize = 12;
-			base.Rect40.FontStyle = 0;
-			base.Rect40.Fore_Color =  System.Drawing.Color.Transparent;
-			base.Rect40.GroupName = "";
-			base.Rect40.Location = new System.Drawing.Point(713, 56);
-			base.Rect40.Name = "Rect40";
-			base.Rect40.ResourceName = "ScreenFmRect40";
-			base.Rect40.Size = new System.Drawing.Size(10, 10);
-			base.Rect40.TagBinding = "Ev__11_7";
-			base.Rect40.TagBitNo = 32;
+			this.Rect40.Enable = true;
+			this.Rect40.FillColor =  System.Drawing.Color.FromArgb(255, 255, 255);
+			this.Rect40.FontName = "Tahoma";
+			this.Rect40.FontSize = 12;
+			this.Rect40.FontStyle = 0;
+			this.Rect40.Fore_Color =  System.Drawing.Color.Transparent;
+			this.Rect40.GroupName = "";
+			this.Rect40.Location = new System.Drawing.Point(713, 56);
+			this.Rect40.Name = "Rect40";
+			this.Rect40.ResourceName = "ScreenFmRect40";
+			this.Rect40.Size = new System.Drawing.Size(10, 10);
+			this.Rect40.TagBinding = "Ev__11_7";
+			this.Rect40.TagBitNo = 32;
 			// 
 			// Rect53
 			// 
-			base.Rect53._TagBinding = new BindingClass("Ev__31_5", 32);
-			base.Rect53._Visible = false;
+			this.Rect53._TagBinding = new BindingClass("Ev__31_5", 32);
+			this.Rect53._Visible = false;
 			{
 				BandData _band = new BandData();
 				_band.BackColor =  System.Drawing.Color.FromArgb(255, 255, 255);
@@ -823,7 +822,7 @@ namespace GeneratedForm
 				_band.ForeColor =  System.Drawing.Color.Transparent;
 				_band.Text = "Rect1";
 				_band.Visible = false;
-				base.Rect53.Bands.Add(_band);
+				this.Rect53.Bands.Add(_band);
 			}
 			{
 				BandData _band = new BandData();
@@ -834,7 +833,7 @@ namespace GeneratedForm
 				_band.No = 1;
 				_band.Text = "Rect1";
 				_band.Value = -5;
-				base.Rect53.Bands.Add(_band);
+				this.Rect53.Bands.Add(_band);
 			}
 			{
 				BandData _band = new BandData();
@@ -845,7 +844,7 @@ namespace GeneratedForm
 				_band.Text = "Rect1";
 				_band.Value = -4;
 				_band.Visible = false;
-				base.Rect53.Bands.Add(_band);
+				this.Rect53.Bands.Add(_band);
 			}
 			{
 				BandData _band = new BandData();
@@ -856,7 +855,7 @@ namespace GeneratedForm
 				_band.No = 3;
 				_band.Text = "Rect1";
 				_band.Value = -3;
-				base.Rect53.Bands.Add(_band);
+				this.Rect53.Bands.Add(_band);
 			}
 			{
 				BandData _band = new BandData();
@@ -867,7 +866,7 @@ namespace GeneratedForm
 				_band.Text = "Rect1";
 				_band.Value = -2;
 				_band.Visible = false;
-				base.Rect53.Bands.Add(_band);
+				this.Rect53.Bands.Add(_band);
 			}
 			{
 				BandData _band = new BandData();
@@ -877,7 +876,7 @@ namespace GeneratedForm
 				_band.No = 5;
 				_band.Text = "Rect1";
 				_band.Visible = false;
-				base.Rect53.Bands.Add(_band);
+				this.Rect53.Bands.Add(_band);
 			}
 			{
 				BandData _band = new BandData();
@@ -888,7 +887,7 @@ namespace GeneratedForm
 				_band.No = 6;
 				_band.Text = "Rect1";
 				_band.Value = 1;
-				base.Rect53.Bands.Add(_band);
+				this.Rect53.Bands.Add(_band);
 			}
 			{
 				BandData _band = new BandData();
@@ -899,7 +898,7 @@ namespace GeneratedForm
 				_band.Text = "Rect1";
 				_band.Value = 2;
 				_band.Visible = false;
-				base.Rect53.Bands.Add(_band);
+				this.Rect53.Bands.Add(_band);
 			}
 			{
 				BandData _band = new BandData();
@@ -910,7 +909,7 @@ namespace GeneratedForm
 				_band.No = 8;
 				_band.Text = "Rect1";
 				_band.Value = 3;
-				base.Rect53.Bands.Add(_band);
+				this.Rect53.Bands.Add(_band);
 			}
 			{
 				BandData _band = new BandData();
@@ -921,7 +920,7 @@ namespace GeneratedForm
 				_band.Text = "Rect1";
 				_band.Value = 4;
 				_band.Visible = false;
-				base.Rect53.Bands.Add(_band);
+				this.Rect53.Bands.Add(_band);
 			}
 			{
 				BandData _band = new BandData();
@@ -932,7 +931,7 @@ namespace GeneratedForm
 				_band.No = 10;
 				_band.Text = "Rect1";
 				_band.Value = 5;
-				base.Rect53.Bands.Add(_band);
+				this.Rect53.Bands.Add(_band);
 			}
 			{
 				BandData _band = new BandData();
@@ -943,7 +942,7 @@ namespace GeneratedForm
 				_band.Text = "Rect1";
 				_band.Value = 6;
 				_band.Visible = false;
-				base.Rect53.Bands.Add(_band);
+				this.Rect53.Bands.Add(_band);
 			}
 			{
 				BandData _band = new BandData();
@@ -954,26 +953,26 @@ namespace GeneratedForm
 				_band.No = 12;
 				_band.Text = "Rect1";
 				_band.Value = 7;
-				base.Rect53.Bands.Add(_band);
+				this.Rect53.Bands.Add(_band);
 			}
-			base.Rect53.Enable = true;
-			base.Rect53.FillColor =  System.Drawing.Color.FromArgb(255, 255, 255);
-			base.Rect53.FontName = "Tahoma";
-			base.Rect53.FontSize = 12;
-			base.Rect53.FontStyle = 0;
-			base.Rect53.Fore_Color =  System.Drawing.Color.Transparent;
-			base.Rect53.GroupName = "";
-			base.Rect53.Location = new System.Drawing.Point(517, 132);
-			base.Rect53.Name = "Rect53";
-			base.Rect53.ResourceName = "ScreenFmRect53";
-			base.Rect53.Size = new System.Drawing.Size(10, 10);
-			base.Rect53.TagBinding = "Ev__31_5";
-			base.Rect53.TagBitNo = 32;
+			this.Rect53.Enable = true;
+			this.Rect53.FillColor =  System.Drawing.Color.FromArgb(255, 255, 255);
+			this.Rect53.FontName = "Tahoma";
+			this.Rect53.FontSize = 12;
+			this.Rect53.FontStyle = 0;
+			this.Rect53.Fore_Color =  System.Drawing.Color.Transparent;
+			this.Rect53.GroupName = "";
+			this.Rect53.Location = new System.Drawing.Point(517, 132);
+			this.Rect53.Name = "Rect53";
+			this.Rect53.ResourceName = "ScreenFmRect53";
+			this.Rect53.Size = new System.Drawing.Size(10, 10);
+			this.Rect53.TagBinding = "Ev__31_5";
+			this.Rect53.TagBitNo = 32;
 			// 
 			// Rect46
 			// 
-			base.Rect46._TagBinding = new BindingClass("Ev__21_5", 32);
-			base.Rect46._Visible = false;
+			this.Rect46._TagBinding = new BindingClass("Ev__21_5", 32);
+			this.Rect46._Visible = false;
 			{
 				BandData _band = new BandData();
 				_band.BackColor =  System.Drawing.Color.FromArgb(255, 255, 255);
@@ -981,7 +980,7 @@ namespace GeneratedForm
 				_band.ForeColor =  System.Drawing.Color.Transparent;
 				_band.Text = "Rect1";
 				_band.Visible = false;
-				base.Rect46.Bands.Add(_band);
+				this.Rect46.Bands.Add(_band);
 			}
 			{
 				BandData _band = new BandData();
@@ -992,7 +991,7 @@ namespace GeneratedForm
 				_band.No = 1;
 				_band.Text = "Rect1";
 				_band.Value = -5;
-				base.Rect46.Bands.Add(_band);
+				this.Rect46.Bands.Add(_band);
 			}
 			{
 				BandData _band = new BandData();
@@ -1003,7 +1002,7 @@ namespace GeneratedForm
 				_band.Text = "Rect1";
 				_band.Value = -4;
 				_band.Visible = false;
-				base.Rect46.Bands.Add(_band);
+				this.Rect46.Bands.Add(_band);
 			}
 			{
 				BandData _band = new BandData();
@@ -1014,7 +1013,7 @@ namespace GeneratedForm
 				_band.No = 3;
 				_band.Text = "Rect1";
 				_band.Value = -3;
-				base.Rect46.Bands.Add(_band);
+				this.Rect46.Bands.Add(_band);
 			}
 			{
 				BandData _band = new BandData();
@@ -1025,7 +1024,7 @@ namespace GeneratedForm
 				_band.Text = "Rect1";
 				_band.Value = -2;
 				_band.Visible = false;
-				base.Rect46.Bands.Add(_band);
+				this.Rect46.Bands.Add(_band);
 			}
 			{
 				BandData _band = new BandData();
@@ -1035,7 +1034,7 @@ namespace GeneratedForm
 				_band.No = 5;
 				_band.Text = "Rect1";
 				_band.Visible = false;
-				base.Rect46.Bands.Add(_band);
+				this.Rect46.Bands.Add(_band);
 			}
 			{
 				BandData _band = new BandData();
@@ -1046,7 +1045,7 @@ namespace GeneratedForm
 				_band.No = 6;
 				_band.Text = "Rect1";
 				_band.Value = 1;
-				base.Rect46.Bands.Add(_band);
+				this.Rect46.Bands.Add(_band);
 			}
 			{
 				BandData _band = new BandData();
@@ -1057,7 +1056,7 @@ namespace GeneratedForm
 				_band.Text = "Rect1";
 				_band.Value = 2;
 				_band.Visible = false;
-				base.Rect46.Bands.Add(_band);
+				this.Rect46.Bands.Add(_band);
 			}
 			{
 				BandData _band = new BandData();
@@ -1068,7 +1067,7 @@ namespace GeneratedForm
 				_band.No = 8;
 				_band.Text = "Rect1";
 				_band.Value = 3;
-				base.Rect46.Bands.Add(_band);
+				this.Rect46.Bands.Add(_band);
 			}
 			{
 				BandData _band = new BandData();
@@ -1079,7 +1078,7 @@ namespace GeneratedForm
 				_band.Text = "Rect1";
 				_band.Value = 4;
 				_band.Visible = false;
-				base.Rect46.Bands.Add(_band);
+				this.Rect46.Bands.Add(_band);
 			}
 			{
 				BandData _band = new BandData();
@@ -1090,7 +1089,7 @@ namespace GeneratedForm
 				_band.No = 10;
 				_band.Text = "Rect1";
 				_band.Value = 5;
-				base.Rect46.Bands.Add(_band);
+				this.Rect46.Bands.Add(_band);
 			}
 			{
 				BandData _band = new BandData();
@@ -1101,7 +1100,7 @@ namespace GeneratedForm
 				_band.Text = "Rect1";
 				_band.Value = 6;
 				_band.Visible = false;
-				base.Rect46.Bands.Add(_band);
+				this.Rect46.Bands.Add(_band);
 			}
 			{
 				BandData _band = new BandData();
@@ -1112,26 +1111,26 @@ namespace GeneratedForm
 				_band.No = 12;
 				_band.Text = "Rect1";
 				_band.Value = 7;
-				base.Rect46.Bands.Add(_band);
+				this.Rect46.Bands.Add(_band);
 			}
-			base.Rect46.Enable = true;
-			base.Rect46.FillColor =  System.Drawing.Color.FromArgb(255, 255, 255);
-			base.Rect46.FontName = "Tahoma";
-			base.Rect46.FontSize = 12;
-			base.Rect46.FontStyle = 0;
-			base.Rect46.Fore_Color =  System.Drawing.Color.Transparent;
-			base.Rect46.GroupName = "";
-			base.Rect46.Location = new System.Drawing.Point(517, 94);
-			base.Rect46.Name = "Rect46";
-			base.Rect46.ResourceName = "ScreenFmRect46";
-			base.Rect46.Size = new System.Drawing.Size(10, 10);
-			base.Rect46.TagBinding = "Ev__21_5";
-			base.Rect46.TagBitNo = 32;
+			this.Rect46.Enable = true;
+			this.Rect46.FillColor =  System.Drawing.Color.FromArgb(255, 255, 255);
+			this.Rect46.FontName = "Tahoma";
+			this.Rect46.FontSize = 12;
+			this.Rect46.FontStyle = 0;
+			this.Rect46.Fore_Color =  System.Drawing.Color.Transparent;
+			this.Rect46.GroupName = "";
+			this.Rect46.Location = new System.Drawing.Point(517, 94);
+			this.Rect46.Name = "Rect46";
+			this.Rect46.ResourceName = "ScreenFmRect46";
+			this.Rect46.Size = new System.Drawing.Size(10, 10);
+			this.Rect46.TagBinding = "Ev__21_5";
+			this.Rect46.TagBitNo = 32;
 			// 
 			// Rect1
 			// 
-			base.Rect1._TagBinding = new BindingClass("Ev__11_6", 32);
-			base.Rect1._Visible = false;
+			this.Rect1._TagBinding = new BindingClass("Ev__11_6", 32);
+			this.Rect1._Visible = false;
 			{
 				BandData _band = new BandData();
 				_band.BackColor =  System.Drawing.Color.FromArgb(255, 255, 255);
@@ -1139,7 +1138,7 @@ namespace GeneratedForm
 				_band.ForeColor =  System.Drawing.Color.Transparent;
 				_band.Text = "Rect1";
 				_band.Visible = false;
-				base.Rect1.Bands.Add(_band);
+				this.Rect1.Bands.Add(_band);
 			}
 			{
 				BandData _band = new BandData();
@@ -1150,7 +1149,7 @@ namespace GeneratedForm
 				_band.No = 1;
 				_band.Text = "Rect1";
 				_band.Value = -5;
-				base.Rect1.Bands.Add(_band);
+				this.Rect1.Bands.Add(_band);
 			}
 			{
 				BandData _band = new BandData();
@@ -1161,7 +1160,7 @@ namespace GeneratedForm
 				_band.Text = "Rect1";
 				_band.Value = -4;
 				_band.Visible = false;
-				base.Rect1.Bands.Add(_band);
+				this.Rect1.Bands.Add(_band);
 			}
 			{
 				BandData _band = new BandData();
@@ -1172,7 +1171,7 @@ namespace GeneratedForm
 				_band.No = 3;
 				_band.Text = "Rect1";
 				_band.Value = -3;
-				base.Rect1.Bands.Add(_band);
+				this.Rect1.Bands.Add(_band);
 			}
 			{
 				BandData _band = new BandData();
@@ -1183,7 +1182,7 @@ namespace GeneratedForm
 				_band.Text = "Rect1";
 				_band.Value = -2;
 				_band.Visible = false;
-				base.Rect1.Bands.Add(_band);
+				this.Rect1.Bands.Add(_band);
 			}
 			{
 				BandData _band = new BandData();
@@ -1193,7 +1192,7 @@ namespace GeneratedForm
 				_band.No = 5;
 				_band.Text = "Rect1";
 				_band.Visible = false;
-				base.Rect1.Bands.Add(_band);
+				this.Rect1.Bands.Add(_band);
 			}
 			{
 				BandData _band = new BandData();
@@ -1204,7 +1203,7 @@ namespace GeneratedForm
 				_band.No = 6;
 				_band.Text = "Rect1";
 				_band.Value = 1;
-				base.Rect1.Bands.Add(_band);
+				this.Rect1.Bands.Add(_band);
 			}
 			{
 				BandData _band = new BandData();
@@ -1215,7 +1214,7 @@ namespace GeneratedForm
 				_band.Text = "Rect1";
 				_band.Value = 2;
 				_band.Visible = false;
-				base.Rect1.Bands.Add(_band);
+				this.Rect1.Bands.Add(_band);
 			}
 			{
 				BandData _band = new BandData();
@@ -1226,7 +1225,7 @@ namespace GeneratedForm
 				_band.No = 8;
 				_band.Text = "Rect1";
 				_band.Value = 3;
-				base.Rect1.Bands.Add(_band);
+				this.Rect1.Bands.Add(_band);
 			}
 			{
 				BandData _band = new BandData();
@@ -1237,7 +1236,7 @@ namespace GeneratedForm
 				_band.Text = "Rect1";
 				_band.Value = 4;
 				_band.Visible = false;
-				base.Rect1.Bands.Add(_band);
+				this.Rect1.Bands.Add(_band);
 			}
 			{
 				BandData _band = new BandData();
@@ -1248,7 +1247,7 @@ namespace GeneratedForm
 				_band.No = 10;
 				_band.Text = "Rect1";
 				_band.Value = 5;
-				base.Rect1.Bands.Add(_band);
+				this.Rect1.Bands.Add(_band);
 			}
 			{
 				BandData _band = new BandData();
@@ -1259,7 +1258,7 @@ namespace GeneratedForm
 				_band.Text = "Rect1";
 				_band.Value = 6;
 				_band.Visible = false;
-				base.Rect1.Bands.Add(_band);
+				this.Rect1.Bands.Add(_band);
 			}
 			{
 				BandData _band = new BandData();
@@ -1270,26 +1269,26 @@ namespace GeneratedForm
 				_band.No = 12;
 				_band.Text = "Rect1";
 				_band.Value = 7;
-				base.Rect1.Bands.Add(_band);
+				this.Rect1.Bands.Add(_band);
 			}
-			base.Rect1.Enable = true;
-			base.Rect1.FillColor =  System.Drawing.Color.FromArgb(255, 255, 255);
-			base.Rect1.FontName = "Tahoma";
-			base.Rect1.FontSize = 12;
-			base.Rect1.FontStyle = 0;
-			base.Rect1.Fore_Color =  System.Drawing.Color.Transparent;
-			base.Rect1.GroupName = "";
-			base.Rect1.Location = new System.Drawing.Point(615, 56);
-			base.Rect1.Name = "Rect1";
-			base.Rect1.ResourceName = "ScreenFmRect1";
-			base.Rect1.Size = new System.Drawing.Size(10, 10);
-			base.Rect1.TagBinding = "Ev__11_6";
-			base.Rect1.TagBitNo = 32;
+			this.Rect1.Enable = true;
+			this.Rect1.FillColor =  System.Drawing.Color.FromArgb(255, 255, 255);
+			this.Rect1.FontName = "Tahoma";
+			this.Rect1.FontSize = 12;
+			this.Rect1.FontStyle = 0;
+			this.Rect1.Fore_Color =  System.Drawing.Color.Transparent;
+			this.Rect1.GroupName = "";
+			this.Rect1.Location = new System.Drawing.Point(615, 56);
+			this.Rect1.Name = "Rect1";
+			this.Rect1.ResourceName = "ScreenFmRect1";
+			this.Rect1.Size = new System.Drawing.Size(10, 10);
+			this.Rect1.TagBinding = "Ev__11_6";
+			this.Rect1.TagBitNo = 32;
 			// 
 			// Rect52
 			// 
-			base.Rect52._TagBinding = new BindingClass("Ev__31_4", 32);
-			base.Rect52._Visible = false;
+			this.Rect52._TagBinding = new BindingClass("Ev__31_4", 32);
+			this.Rect52._Visible = false;
 		}
 	}
 }

@@ -1,21 +1,8 @@
 using System.Windows.Forms;
 using System.Drawing;
 
-using JerrysLib.Bc;
-using JerrysLib.BcApp;
-using JerrysLib.BcElement;
-using JerrysLib.Drawing;
-using JerrysLib.DrawingText;
-using JerrysLib.Element;
-using JerrysLib.Hook;
-using JerrysLib.KD;
-using JerrysLib.Popup;
-using JerrysLib.Screen;
-using JerrysLib.Security;
 
 using ControlsLib;
-using Jitc.HistoricalTrend;
-using Jitc.Script;
 
 namespace GeneratedForm
 {

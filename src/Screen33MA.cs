@@ -1,5 +1,4 @@
 using ControlsLib;
-using ObberiaLib;
 using System.Xml.Serialization;
 using System.Drawing;
 using System.Drawing.Drawing2D;
@@ -1931,7 +1930,7 @@ namespace GeneratedForm
             Scale1.Back_Color = Color.FromArgb(0x00,0xFF,0x00);
             Scale1.CJK.Add("");
             Scale1.Decimal = 0;
-            Scale1.Direction = Scale.Directs.Right;
+            Scale1.Direction = ControlsLib.Scale.Directs.Right;
             Scale1.Enable = false;
             Scale1.FontName = "Tahoma";
             Scale1.FontSize = 10F;

@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using JerrysLib;
 using ControlsLib;
 
 namespace GeneratedForm

@@ -1,7 +1,6 @@
 using System.Drawing;
 using ControlsLib;
 using System.CodeDom.Compiler;
-using ObberiaLib;
 
 namespace GeneratedForm
 {

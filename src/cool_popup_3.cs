@@ -1,7 +1,4 @@
 using ControlsLib;
-using EventLogLib;
-using GeneratedClasses;
-using StatLib;
 using System;
 using System.Drawing;
 using System.Windows.Forms;

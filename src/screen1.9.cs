@@ -2,10 +2,8 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 
-using EDS;
 using DataStore;
 using ControlsLib;
-using LogFileData;
 
 namespace GeneratedForm
 {

@@ -13,19 +13,20 @@ namespace GeneratedForm.Tests
 	/// </summary>
 	public static class App
 	{
-		static readonly ManualResetEvent shown = new ManualResetEvent(false);
-		static Exception startError;
 		public static readonly MainForm Form = Start();
 
 		static MainForm Start()
 		{
+			// Locals only: the UI thread must not touch App's statics while its type initializer runs.
+			var shown = new ManualResetEvent(false);
+			Exception startError = null;
 			MainForm form = null;
 			var ui = new Thread(() =>
 			{
 				try
 				{
 					form = new MainForm();
-					form.Shown += (s, e) => shown.Set();
+					form.Load += (s, e) => Application.Idle += (o, a) => shown.Set();
 					Application.Run(form);
 				}
 				catch (Exception ex) { startError = ex; shown.Set(); }

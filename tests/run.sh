@@ -3,12 +3,13 @@
 # Ends with a line "N passed, N failed" and exits non-zero when a test fails.
 set -o pipefail
 cd "$(dirname "$0")/.."
-dotnet build tests/GeneratedForm.Tests.csproj -c Release -o tests/out -nologo -v q || exit 1
+out=${TEST_OUT:-tests/out}
+dotnet build tests/GeneratedForm.Tests.csproj -c Release -o "$out" -nologo -v q ${BUILD_ROOT:+-p:BuildRoot=$BUILD_ROOT} || exit 1
 runner=$(find "${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net48" -name xunit.console.exe | head -1)
 export MONO_IOMAP=all
-xvfb-run -a mono "$runner" tests/out/GeneratedForm.Tests.dll -parallel none -noshadow -xml tests/out/results.xml 2>&1 | tee tests/out/console.txt
+xvfb-run -a mono "$runner" "$out"/GeneratedForm.Tests.dll -parallel none -noshadow -xml "$out"/results.xml 2>&1 | tee "$out"/console.txt
 code=$?
-summary=$(grep -E '^=== TEST EXECUTION SUMMARY|Total: [0-9]+' tests/out/console.txt | tail -1)
+summary=$(grep -E '^=== TEST EXECUTION SUMMARY|Total: [0-9]+' "$out"/console.txt | tail -1)
 total=$(echo "$summary" | sed -E 's/.*Total: ([0-9]+).*/\1/')
 failed=$(echo "$summary" | sed -E 's/.*Failed: ([0-9]+).*/\1/')
 skipped=$(echo "$summary" | sed -E 's/.*Skipped: ([0-9]+).*/\1/')
