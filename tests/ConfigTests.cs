@@ -76,17 +76,24 @@ namespace GeneratedForm.Tests
 			{
 				string name = App.Get(() => C.TextBox136.Text);
 				double hi = App.Get(() => F.Ust_Hi__21_2.Value);
-				App.Do(() => { C.TextBox136.Text = "Канал 10"; C.TextBox139.Text = "123.5"; C.TextBoxT10.Text = "2"; });
-				Click(C.Button5);
-				WaitForConfig();
-				Assert.Equal(123.5, App.Get(() => F.Ust_Hi__21_2.Value));
-				Assert.Equal(2, App.Get(() => F.Char__21_2.Value));
-				Assert.Equal("Канал 10", File.ReadAllLines(NameFile)[9]);
-				Assert.Equal("Канал 10", App.Get(() => F.Screen1.point__10_Label.Text));
-				Assert.Equal("123.5", App.Get(() => C.TextBox139.Text));
-				App.Do(() => { C.TextBox136.Text = name; C.TextBox139.Text = Text(hi); C.TextBoxT10.Text = "0"; });
-				Click(C.Button5);
-				WaitForConfig();
+				double type = App.Get(() => F.Char__21_2.Value);
+				try
+				{
+					App.Do(() => { C.TextBox136.Text = "Канал 10"; C.TextBox139.Text = "123.5"; C.TextBoxT10.Text = "2"; });
+					Click(C.Button5);
+					WaitForConfig();
+					Assert.Equal(123.5, App.Get(() => F.Ust_Hi__21_2.Value));
+					Assert.Equal(2, App.Get(() => F.Char__21_2.Value));
+					Assert.Equal("Канал 10", File.ReadAllLines(NameFile)[9]);
+					Assert.Equal("Канал 10", App.Get(() => F.Screen1.point__10_Label.Text));
+					Assert.Equal("123.5", App.Get(() => C.TextBox139.Text));
+				}
+				finally
+				{
+					App.Do(() => { C.TextBox136.Text = name; C.TextBox139.Text = Text(hi); C.TextBoxT10.Text = Text(type); });
+					Click(C.Button5);
+					WaitForConfig();
+				}
 				Assert.Equal(name, File.ReadAllLines(NameFile)[9]);
 			});
 		}
@@ -97,18 +104,22 @@ namespace GeneratedForm.Tests
 			OnConfig(() =>
 			{
 				double fiz = App.Get(() => F.FizMin__31_8.Value);
-				App.Do(() => { F.FizMin__31_8.Value = -42.5; C.TextBox360.Text = ""; C.TextBox346.Text = ""; });
-				Click(C.Button1);
-				WaitForConfig();
-				Assert.Equal("-42.5", App.Get(() => C.TextBox360.Text));
-				Assert.Equal(File.ReadAllLines(NameFile)[23], App.Get(() => C.TextBox346.Text));
-				App.Do(() => F.FizMin__31_8.Value = fiz);
+				try
+				{
+					App.Do(() => { F.FizMin__31_8.Value = -42.5; C.TextBox360.Text = ""; C.TextBox346.Text = ""; });
+					Click(C.Button1);
+					WaitForConfig();
+					Assert.Equal("-42.5", App.Get(() => C.TextBox360.Text));
+					Assert.Equal(File.ReadAllLines(NameFile)[23], App.Get(() => C.TextBox346.Text));
+				}
+				finally { App.Do(() => F.FizMin__31_8.Value = fiz); }
 			});
 		}
 
 		[Fact]
 		public void ExportToTheDriveAndImportBackFillsOnlyTheFields()
 		{
+			Assert.NotNull(F);
 			Directory.CreateDirectory(Drive);
 			try
 			{

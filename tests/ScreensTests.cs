@@ -18,20 +18,30 @@ namespace GeneratedForm.Tests
 	{
 		static MainForm F { get { return App.Form; } }
 
+		static readonly MethodInfo Down = typeof(Control).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance);
+		static readonly MethodInfo Up = typeof(Control).GetMethod("OnMouseUp", BindingFlags.NonPublic | BindingFlags.Instance);
+		static readonly object[] Left = { new MouseEventArgs(MouseButtons.Left, 1, 2, 2, 0) };
+
 		/// <summary>
 		/// A left press and release inside the control, as the pointer gives them: hold keeps it
-		/// pressed that long; before runs on the UI thread just ahead of the release.
+		/// pressed that long; before runs on the window's thread just ahead of the release.
 		/// </summary>
 		static void Click(Control c, int hold = 0, Action before = null)
 		{
-			var e = new MouseEventArgs(MouseButtons.Left, 1, 2, 2, 0);
-			App.Do(() => typeof(Control).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { e }));
+			App.Do(() => Down.Invoke(c, Left));
 			if (hold > 0) Thread.Sleep(hold);
 			App.Do(() =>
 			{
 				if (before != null) before();
-				typeof(Control).GetMethod("OnMouseUp", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { e });
+				Up.Invoke(c, Left);
 			});
+		}
+
+		/// <summary>A press and release at once, on the window's thread.</summary>
+		static void Press(Control c)
+		{
+			Down.Invoke(c, Left);
+			Up.Invoke(c, Left);
 		}
 
 		/// <summary>The bar control of a page by its job: the three pages name the same buttons differently.</summary>
@@ -83,8 +93,7 @@ namespace GeneratedForm.Tests
 		[Fact]
 		public void T__00ButtonsSwitchTheChosenChannelOffItsSignalAndItsCharacteristic()
 		{
-			App.Do(() => { F.GotoPage(F.T__00); F.ScrN.Value = 11; F.CurrentSecurityLevel.Value = 9; F.OnOff.Value = 0; F.Char.Value = 0; F.Fun.Value = 0; });
-			App.Do(() => F.t.Value = 5);
+			App.Do(() => { F.GotoPage(F.T__00); F.ScrN.Value = 11; F.CurrentSecurityLevel.Value = 9; F.OnOff.Value = 0; F.Char.Value = 0; F.Fun.Value = 0; F.t.Value = 5; });
 			Click(F.T__00.Button11);
 			Assert.Equal(1, App.Get(() => F.OnOff__21_3.Value));
 			Assert.EndsWith(" отключен.", LastEvent().Message);
@@ -125,7 +134,6 @@ namespace GeneratedForm.Tests
 			FieldInfo first = typeof(RealtimeAlarmBox).GetField("First", BindingFlags.NonPublic | BindingFlags.Instance);
 			int rows = App.Get(() => (int)typeof(RealtimeAlarmBox).GetProperty("PageRows", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box));
 			App.Do(() => { while (F.GetAlmList.Count < 2 * rows + 1) F.LogEvent("Set define", "Тест", "Журнал"); });
-			int count = App.Get(() => F.GetAlmList.Count);
 			Click(F.Data_Log.Button31);
 			Assert.Equal(0, App.Get(() => first.GetValue(box)));
 			Click(F.Data_Log.Button34);
@@ -133,7 +141,7 @@ namespace GeneratedForm.Tests
 			Click(F.Data_Log.Button33);
 			Assert.Equal(0, App.Get(() => first.GetValue(box)));
 			Click(F.Data_Log.Button32);
-			Assert.Equal(count - rows, App.Get(() => first.GetValue(box)));
+			Assert.Equal(App.Get(() => F.GetAlmList.Count) - rows, App.Get(() => first.GetValue(box)));
 			Click(F.Data_Log.Button35);
 			Assert.Equal(0, App.Get(() => first.GetValue(box)));
 			App.Do(() => F.GotoPage(F.Screen1));
@@ -225,20 +233,25 @@ namespace GeneratedForm.Tests
 			App.Do(() => { F.Logout(); F.GotoPage(F.Screen1); });
 		}
 
+		/// <summary>
+		/// The periodic drive check (USB_fn) may run between two calls to the window, so each value
+		/// is set and read back, and the eject request cleared, within one call.
+		/// </summary>
 		[Theory]
 		[InlineData("Screen1")]
 		[InlineData("T__00")]
 		[InlineData("Data_Log")]
-		public void BarShowsFreeMemoryAndDriveSpaceAndItsLampChecksTheDrive(string page)
+		public void BarShowsFreeMemoryAndDriveSpaceAsksEjectAndItsLampChecksTheDrive(string page)
 		{
 			ScreenFm fm = Page(page);
-			App.Do(() => { F.GotoPage(fm); F.MemoryAvailablePresent.Value = 42; F.Ffree.Value = 37; F.nalichie.Value = 0; });
-			Assert.Equal("42", App.Get(() => ((ControlsLib.Label)fm.GetType().GetField("Label26").GetValue(fm)).Text));
-			Assert.Equal("37", App.Get(() => ((DigitalBox)fm.GetType().GetField("Ffree").GetValue(fm)).ValueText.Trim()));
+			App.Do(() => { F.GotoPage(fm); F.CurrentSecurityLevel.Value = 3; F.nalichie.Value = 0; });
+			Assert.Equal("42", App.Get(() => { F.MemoryAvailablePresent.Value = 42; return ((ControlsLib.Label)fm.GetType().GetField("Label26").GetValue(fm)).Text; }));
+			Assert.Equal("37", App.Get(() => { F.Ffree.Value = 37; return ((DigitalBox)fm.GetType().GetField("Ffree").GetValue(fm)).ValueText.Trim(); }));
+			Assert.Equal(1, App.Get(() => { Press((Control)fm.GetType().GetField("Button25").GetValue(fm)); double eject = F.eject.Value; F.eject.Value = 0; return eject; }));
 			Click(Bar(page, "UsbLamp"));
 			Assert.Equal(0, App.Get(() => F.Ffree.Value));
 			Assert.Equal(1, App.Get(() => F.nalichie.Value));
-			App.Do(() => F.GotoPage(F.Screen1));
+			App.Do(() => { F.CurrentSecurityLevel.Value = 0; F.GotoPage(F.Screen1); });
 		}
 	}
 }

@@ -7,6 +7,8 @@ out=${TEST_OUT:-tests/out}
 dotnet build tests/GeneratedForm.Tests.csproj -c Release -o "$out" -nologo -v q ${BUILD_ROOT:+-p:BuildRoot=$BUILD_ROOT} || exit 1
 runner=$(find "${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net48" -name xunit.console.exe | head -1)
 export MONO_IOMAP=all
+# The panel's flash folder (\ResidentFlash under MONO_IOMAP) holds the channel names file.
+mkdir -p /ResidentFlash
 xvfb-run -a mono "$runner" "$out"/GeneratedForm.Tests.dll -parallel none -noshadow -xml "$out"/results.xml 2>&1 | tee "$out"/console.txt
 code=$?
 summary=$(grep -E '^=== TEST EXECUTION SUMMARY|Total: [0-9]+' "$out"/console.txt | tail -1)

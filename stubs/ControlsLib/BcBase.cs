@@ -292,10 +292,56 @@ namespace ControlsLib
 		}
 
 		// ---- drawing helpers ----
+		// A control without a solid Back_Color is see-through: it shows the parent and the controls
+		// beneath it (those added after it), so a limit box shows its alarm rect and a frame its labels.
 		protected override void OnPaintBackground(PaintEventArgs e)
 		{
-			if (backColor.A == 255) e.Graphics.Clear(backColor);
-			else base.OnPaintBackground(e);
+			if (backColor.A == 255) { e.Graphics.Clear(backColor); return; }
+			base.OnPaintBackground(e);
+			Control p = Parent;
+			if (p != null)
+				for (int i = p.Controls.Count - 1; i > p.Controls.GetChildIndex(this); i--)
+				{
+					BcBase c = p.Controls[i] as BcBase;
+					if (c == null || !c.Visible || !c.Bounds.IntersectsWith(Bounds)) continue;
+					System.Drawing.Drawing2D.GraphicsState state = e.Graphics.Save();
+					e.Graphics.TranslateTransform(c.Left - Left, c.Top - Top);
+					e.Graphics.IntersectClip(new Rectangle(0, 0, c.Width, c.Height));
+					if (c.backColor.A > 0)
+						using (Brush b = new SolidBrush(c.backColor)) e.Graphics.FillRectangle(b, 0, 0, c.Width, c.Height);
+					c.OnPaint(new PaintEventArgs(e.Graphics, new Rectangle(0, 0, c.Width, c.Height)));
+					e.Graphics.Restore(state);
+				}
+			if (backColor.A > 0)
+				using (Brush b = new SolidBrush(backColor)) e.Graphics.FillRectangle(b, ClientRectangle);
+		}
+
+		/// <summary>The see-through controls over this one show it, so they redraw with it.</summary>
+		protected override void OnInvalidated(InvalidateEventArgs e)
+		{
+			base.OnInvalidated(e);
+			InvalidateAbove();
+		}
+
+		protected override void OnVisibleChanged(EventArgs e)
+		{
+			base.OnVisibleChanged(e);
+			InvalidateAbove();
+		}
+
+		static bool invalidatingAbove;
+
+		void InvalidateAbove()
+		{
+			Control p = Parent;
+			if (p == null || invalidatingAbove) return;
+			invalidatingAbove = true;
+			for (int i = p.Controls.GetChildIndex(this) - 1; i >= 0; i--)
+			{
+				BcBase c = p.Controls[i] as BcBase;
+				if (c != null && c.Visible && c.backColor.A < 255 && c.Bounds.IntersectsWith(Bounds)) c.Invalidate();
+			}
+			invalidatingAbove = false;
 		}
 
 		protected void DrawText(Graphics g, string text, Rectangle r, Color color, Font f)

@@ -86,7 +86,7 @@ namespace ControlsLib
 		protected override void ApplyVisible()
 		{
 			base.ApplyVisible();
-			// a band without fill or border shows what lies beneath (a control can't be see-through over its siblings)
+			// a band without fill or border shows what lies beneath
 			BandData b = Band;
 			if (b != null && b.FillColor.A == 0 && b.ForeColor.A == 0) Visible = false;
 		}
@@ -155,13 +155,13 @@ namespace ControlsLib
 			using (Brush t = new SolidBrush(Fore_Color))
 			using (StringFormat left = Format(TextAlignment.MiddleLeft))
 			using (StringFormat right = Format(TextAlignment.MiddleRight))
-			using (StringFormat value = Format(Attribute1 == "" && Attribute2 + Attribute3 + Attribute4 == "" ? TextAlign : TextAlignment.MiddleRight))
+			using (StringFormat vs = Format(Attribute1 == "" && Attribute2 + Attribute3 + Attribute4 == "" ? TextAlign : TextAlignment.MiddleRight))
 			{
 				string unit = (Attribute2 + " " + Attribute3 + " " + Attribute4).Trim();
 				int uw = unit == "" ? 0 : (int)e.Graphics.MeasureString(unit, af).Width + 2;
 				e.Graphics.DrawString(Attribute1, af, t, r, left);
 				e.Graphics.DrawString(unit, af, t, r, right);
-				e.Graphics.DrawString(ValueText, vf, t, new Rectangle(r.X, r.Y, r.Width - uw, r.Height), value);
+				e.Graphics.DrawString(ValueText, vf, t, new Rectangle(r.X, r.Y, r.Width - uw, r.Height), vs);
 			}
 		}
 
