@@ -1,4 +1,5 @@
 using System;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using GeneratedForm;
@@ -48,6 +49,25 @@ namespace GeneratedForm.Tests
 		public static T Get<T>(Func<T> read)
 		{
 			return (T)Form.Invoke(read);
+		}
+
+		/// <summary>A left press and release inside the control, as the pointer gives them; call it on the UI thread.</summary>
+		public static void Click(Control c)
+		{
+			var e = new MouseEventArgs(MouseButtons.Left, 1, 2, 2, 0);
+			typeof(Control).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { e });
+			typeof(Control).GetMethod("OnMouseUp", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { e });
+		}
+
+		/// <summary>Waits up to 5 s for the condition, read on the UI thread.</summary>
+		public static bool WaitFor(Func<bool> done)
+		{
+			for (int i = 0; i < 50; i++)
+			{
+				if (Get(done)) return true;
+				Thread.Sleep(100);
+			}
+			return false;
 		}
 	}
 

@@ -27,12 +27,7 @@ namespace GeneratedForm.Tests
 		/// <summary>A left press and release inside the control, as the pointer gives them.</summary>
 		static void Click(Control c)
 		{
-			var e = new MouseEventArgs(MouseButtons.Left, 1, 2, 2, 0);
-			App.Do(() =>
-			{
-				typeof(Control).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { e });
-				typeof(Control).GetMethod("OnMouseUp", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { e });
-			});
+			App.Do(() => App.Click(c));
 		}
 
 		/// <summary>Waits until the scheduler has run i_config and it has cleared all four command bits.</summary>

@@ -15,14 +15,6 @@ namespace GeneratedForm.Tests
 	{
 		static MainForm F { get { return App.Form; } }
 
-		/// <summary>A left press and release inside the control, as the pointer gives them.</summary>
-		static void Click(Control c)
-		{
-			var e = new MouseEventArgs(MouseButtons.Left, 1, 2, 2, 0);
-			typeof(Control).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { e });
-			typeof(Control).GetMethod("OnMouseUp", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { e });
-		}
-
 		[Fact]
 		public void ButtonShowsTheBandItsTagValueChooses()
 		{
@@ -74,12 +66,12 @@ namespace GeneratedForm.Tests
 		public void ButtonBelowItsSecurityLevelOrDisabledRaisesNothing()
 		{
 			App.Do(() => { F.GotoPage(F.Data_Log); F.eject.Value = 0; F.CurrentSecurityLevel.Value = 2; });
-			App.Do(() => Click(F.Data_Log.Button25));
+			App.Do(() => App.Click(F.Data_Log.Button25));
 			Assert.Equal(0, App.Get(() => F.eject.Value));
 			App.Do(() => { F.CurrentSecurityLevel.Value = 3; F.Data_Log.Button25.Enable = false; });
-			App.Do(() => Click(F.Data_Log.Button25));
+			App.Do(() => App.Click(F.Data_Log.Button25));
 			Assert.Equal(0, App.Get(() => F.eject.Value));
-			App.Do(() => { F.Data_Log.Button25.Enable = true; Click(F.Data_Log.Button25); });
+			App.Do(() => { F.Data_Log.Button25.Enable = true; App.Click(F.Data_Log.Button25); });
 			Assert.Equal(1, App.Get(() => F.eject.Value));
 			App.Do(() => { F.eject.Value = 0; F.CurrentSecurityLevel.Value = 0; F.GotoPage(F.Screen1); });
 		}
@@ -88,7 +80,7 @@ namespace GeneratedForm.Tests
 		public void ClickRaisesItsHandlerExactlyOnce()
 		{
 			App.Do(() => { F.GotoPage(F.Data_Log); F.NoBlink.Value = 0; F.CurrentSecurityLevel.Value = 9; });
-			App.Do(() => Click(F.Data_Log.Button22));
+			App.Do(() => App.Click(F.Data_Log.Button22));
 			Assert.Equal(1, App.Get(() => F.NoBlink.Value));
 			App.Do(() => { F.NoBlink.Value = 0; F.CurrentSecurityLevel.Value = 0; F.GotoPage(F.Screen1); });
 		}

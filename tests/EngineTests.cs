@@ -15,17 +15,6 @@ namespace GeneratedForm.Tests
 	{
 		static MainForm F { get { return App.Form; } }
 
-		static bool WaitFor(Func<bool> done)
-		{
-			for (int i = 0; i < 50; i++)
-			{
-				if (App.Get(done))
-					return true;
-				Thread.Sleep(100);
-			}
-			return false;
-		}
-
 		[Fact]
 		public void GotoPageShowsThePageRaisesActivatedAndSetsCurrentPage()
 		{
@@ -63,7 +52,7 @@ namespace GeneratedForm.Tests
 		public void SchedulerNumberReachesTheSlotBelowIt()
 		{
 			App.Do(() => { F.GotoPage(F.Screen50); F.StartScheduler(3); });
-			Assert.True(WaitFor(() => F.Screen32.Visible), "scheduler 3 did not run slot 2 (Screen32)");
+			Assert.True(App.WaitFor(() => F.Screen32.Visible), "scheduler 3 did not run slot 2 (Screen32)");
 			App.Do(() => F.GotoFirstPage());
 		}
 
@@ -84,7 +73,7 @@ namespace GeneratedForm.Tests
 		{
 			App.Do(() => { F.DrM__11_1.Value = 42.5; F.StartDataLog(); });
 			Assert.Equal(1, App.Get(() => F.IsDataLoging.Value));
-			Assert.True(WaitFor(() => F.PenData1.Samples.Count > 0), "no sample of DataLog1");
+			Assert.True(App.WaitFor(() => F.PenData1.Samples.Count > 0), "no sample of DataLog1");
 			App.Do(() => F.StopDataLog());
 			Assert.Equal("DrM__11_1", App.Get(() => F.PenData1.TagName));
 			Assert.Equal(42.5, App.Get(() => F.PenData1.Samples.Last().Value));

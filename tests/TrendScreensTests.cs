@@ -16,34 +16,15 @@ namespace GeneratedForm.Tests
 	{
 		static MainForm F { get { return App.Form; } }
 
-		/// <summary>A press and release inside the control, as the pointer gives them.</summary>
-		static void Click(Control c)
-		{
-			var e = new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0);
-			typeof(Control).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { e });
-			typeof(Control).GetMethod("OnMouseUp", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { e });
-		}
-
-		static bool WaitFor(Func<bool> shown)
-		{
-			var w = Stopwatch.StartNew();
-			while (w.ElapsedMilliseconds < 5000)
-			{
-				if (App.Get(shown)) return true;
-				Thread.Sleep(50);
-			}
-			return false;
-		}
-
 		[Fact]
 		public void PointBoxTogglesItsPointAndComesBackThroughScreen50()
 		{
 			App.Do(() => { F.GotoPage(F.Screen32); F.ScrN.Value = 100; F.point__11_1.Value = 0; });
-			App.Do(() => Click(F.Screen32.DigitalBox1));
+			App.Do(() => App.Click(F.Screen32.DigitalBox1));
 			Assert.Equal(1, App.Get(() => F.point__11_1.Value));
 			Assert.True(App.Get(() => F.Screen50.Visible));
 			// Scheduler 3 brings the page back.
-			Assert.True(WaitFor(() => F.Screen32.Visible && !F.Screen50.Visible));
+			Assert.True(App.WaitFor(() => F.Screen32.Visible && !F.Screen50.Visible));
 			App.Do(() => { F.point__11_1.Value = 0; F.ScrN.Value = 0; F.GotoPage(F.Screen1); });
 		}
 
@@ -52,7 +33,7 @@ namespace GeneratedForm.Tests
 		{
 			FieldInfo end = typeof(ControlsLib.TrendBase).GetField("End", BindingFlags.NonPublic | BindingFlags.Instance);
 			App.Do(() => F.GotoPage(F.Screen33));
-			App.Do(() => Click(F.Screen33.Button13));
+			App.Do(() => App.Click(F.Screen33.Button13));
 			Assert.NotNull(App.Get(() => end.GetValue(F.Screen33.HistoricalTrendBox1)));
 			Assert.Null(App.Get(() => end.GetValue(F.Screen33MA.HistoricalTrendBox1)));
 			App.Do(() => { F.SetHistoricalTrendBox("LastPage", 1); F.GotoPage(F.Screen1); });
@@ -62,10 +43,10 @@ namespace GeneratedForm.Tests
 		public void MatAnIsReachedByItsButtonAndItsChannelBoxPicksTheChannel()
 		{
 			App.Do(() => F.GotoPage(F.Screen32));
-			App.Do(() => Click(F.Screen32.Button29));
+			App.Do(() => App.Click(F.Screen32.Button29));
 			Assert.True(App.Get(() => F.MatAn.Visible));
 			Assert.Equal(57, App.Get(() => F.CurrentPage.Value));
-			App.Do(() => Click(F.MatAn.DigitalBox__01_3));
+			App.Do(() => App.Click(F.MatAn.DigitalBox__01_3));
 			Assert.Equal(3, App.Get(() => F.Num_Math.Value));
 			Assert.Equal(203, App.Get(() => F.ScrN.Value));
 			App.Do(() => { F.Num_Math.Value = 0; F.ScrN.Value = 0; F.GotoPage(F.Screen1); });
@@ -75,10 +56,10 @@ namespace GeneratedForm.Tests
 		public void MathChannelButtonsOpenTheSourcePickerAndTheSettings()
 		{
 			App.Do(() => { F.GotoPage(F.MA__00); F.CurrentSecurityLevel.Value = 7; });
-			App.Do(() => Click(F.MA__00.Button17));
+			App.Do(() => App.Click(F.MA__00.Button17));
 			Assert.Equal(1, App.Get(() => F.Ev_A1.Value));
 			Assert.True(App.Get(() => F.NumAn.Visible));
-			App.Do(() => { F.ClosePopup(F.NumAn); Click(F.MA__00.Button15); });
+			App.Do(() => { F.ClosePopup(F.NumAn); App.Click(F.MA__00.Button15); });
 			Assert.True(App.Get(() => F.setting_MA.Visible));
 			App.Do(() => { F.ClosePopup(F.setting_MA); F.Ev_A1.Value = 0; F.CurrentSecurityLevel.Value = 0; F.GotoPage(F.Screen1); });
 		}
@@ -87,7 +68,7 @@ namespace GeneratedForm.Tests
 		public void AnalogButtonOfScreen32MAWritesScreen32sCode()
 		{
 			App.Do(() => { F.GotoPage(F.Screen32MA); F.ScrN.Value = 200; });
-			App.Do(() => Click(F.Screen32MA.Button27));
+			App.Do(() => App.Click(F.Screen32MA.Button27));
 			Assert.True(App.Get(() => F.Screen32.Visible));
 			Assert.Equal(100, App.Get(() => F.ScrN.Value));
 			App.Do(() => { F.ScrN.Value = 0; F.GotoPage(F.Screen1); });
@@ -97,7 +78,7 @@ namespace GeneratedForm.Tests
 		public void DiscreteButtonOfScreen35StaysOnTheHistoricalPage()
 		{
 			App.Do(() => F.GotoPage(F.Screen35));
-			App.Do(() => Click(F.Screen35.Button28));
+			App.Do(() => App.Click(F.Screen35.Button28));
 			Assert.True(App.Get(() => F.Screen35.Visible));
 			Assert.False(App.Get(() => F.Screen34.Visible));
 			App.Do(() => { F.ScrN.Value = 0; F.GotoPage(F.Screen1); });
