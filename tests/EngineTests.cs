@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using ControlsLib;
@@ -86,14 +85,7 @@ namespace GeneratedForm.Tests
 		[Fact]
 		public void LoginBelowAControlsLevelKeepsItShutAndAboveOpensIt()
 		{
-			Action click = () =>
-			{
-				MethodInfo down = typeof(Control).GetMethod("OnMouseDown", BindingFlags.Instance | BindingFlags.NonPublic);
-				MethodInfo up = typeof(Control).GetMethod("OnMouseUp", BindingFlags.Instance | BindingFlags.NonPublic);
-				MouseEventArgs e = new MouseEventArgs(MouseButtons.Left, 1, 2, 2, 0);
-				down.Invoke(F.Pref.Button26, new object[] { e });
-				up.Invoke(F.Pref.Button26, new object[] { e });
-			};
+			Action click = () => App.Click(F.Pref.Button26);
 			App.Do(() => F.StopDataLog());
 			Assert.False(App.Get(() => F.LoginUserandPassword("Operator", "wrong")));
 			Assert.True(App.Get(() => F.LoginUserandPassword("Operator", "1111")));

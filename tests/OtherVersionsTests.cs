@@ -1,5 +1,4 @@
 using System;
-using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using ControlsLib;
@@ -55,9 +54,7 @@ namespace GeneratedForm.Tests
 				else
 				{
 					Control c = (Control)fm.GetType().GetField(control).GetValue(fm);
-					var e = new MouseEventArgs(MouseButtons.Left, 1, 2, 2, 0);
-					App.Do(() => typeof(Control).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { e }));
-					App.Do(() => typeof(Control).GetMethod("OnMouseUp", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { e }));
+					App.Do(() => App.Click(c));
 				}
 				if (tag == null)
 				{

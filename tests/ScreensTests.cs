@@ -37,13 +37,6 @@ namespace GeneratedForm.Tests
 			});
 		}
 
-		/// <summary>A press and release at once, on the window's thread.</summary>
-		static void Press(Control c)
-		{
-			Down.Invoke(c, Left);
-			Up.Invoke(c, Left);
-		}
-
 		/// <summary>The bar control of a page by its job: the three pages name the same buttons differently.</summary>
 		static BcBase Bar(string page, string job)
 		{
@@ -247,7 +240,7 @@ namespace GeneratedForm.Tests
 			App.Do(() => { F.GotoPage(fm); F.CurrentSecurityLevel.Value = 3; F.nalichie.Value = 0; });
 			Assert.Equal("42", App.Get(() => { F.MemoryAvailablePresent.Value = 42; return ((ControlsLib.Label)fm.GetType().GetField("Label26").GetValue(fm)).Text; }));
 			Assert.Equal("37", App.Get(() => { F.Ffree.Value = 37; return ((DigitalBox)fm.GetType().GetField("Ffree").GetValue(fm)).ValueText.Trim(); }));
-			Assert.Equal(1, App.Get(() => { Press((Control)fm.GetType().GetField("Button25").GetValue(fm)); double eject = F.eject.Value; F.eject.Value = 0; return eject; }));
+			Assert.Equal(1, App.Get(() => { App.Click((Control)fm.GetType().GetField("Button25").GetValue(fm)); double eject = F.eject.Value; F.eject.Value = 0; return eject; }));
 			Click(Bar(page, "UsbLamp"));
 			Assert.Equal(0, App.Get(() => F.Ffree.Value));
 			Assert.Equal(1, App.Get(() => F.nalichie.Value));
