@@ -12,9 +12,43 @@ public partial class MainForm : System.Windows.Forms.Form, INotifyPropertyChange
     /// <summary>
     /// Opens the page of the channel that ScrN picks: 1 to 24 (Screen1's channel boxes) on T__00,
     /// 201 to 208 (MatAn's boxes) on MA__00. Scheduler slots 0 and 9 run it, so it also brings
-    /// these channels back from Screen50, where Function_mistery sends them.
+    /// the panel back from the blank Screen50 (page 50) to the page that ScrN names, with the
+    /// codes the page buttons write: 0 the first page, 100 Screen32, 101 Screen33, 102 Screen34,
+    /// 103 Screen35, 190 MatAn, 200 Screen32MA, 210 Screen33MA, 300 Pref, 400 Data_Log.
     /// </summary>
     public void Function1() {
+        if (CurrentPage == 50) {
+            if (ScrN == 0) {
+                GotoFirstPage();
+            }
+            else if (ScrN == 100) {
+                GotoPage(Screen32);
+            }
+            else if (ScrN == 101) {
+                GotoPage(Screen33);
+            }
+            else if (ScrN == 102) {
+                GotoPage(Screen34);
+            }
+            else if (ScrN == 103) {
+                GotoPage(Screen35);
+            }
+            else if (ScrN == 190) {
+                GotoPage(MatAn);
+            }
+            else if (ScrN == 200) {
+                GotoPage(Screen32MA);
+            }
+            else if (ScrN == 210) {
+                GotoPage(Screen33MA);
+            }
+            else if (ScrN == 300) {
+                GotoPage(Pref);
+            }
+            else if (ScrN == 400) {
+                GotoPage(Data_Log);
+            }
+        }
         if ((ScrN >= 1) && (ScrN <= 24) && (CurrentPage != 51)) {
             GotoPage(T__00);
         }

@@ -222,6 +222,20 @@ namespace GeneratedForm.Tests
 		}
 
 		[Fact]
+		public void Function1BringsThePanelBackFromScreen50ToThePageThatScrNNames()
+		{
+			// "Отключить СЗИ" leaves for the blank Screen50; scheduler slot 9 runs Function1 every second.
+			App.Do(() => { F.ScrN.Value = 0; F.GotoFirstPage(); F.NoBlink.Value = 0; F.CurrentSecurityLevel.Value = 9; });
+			App.Do(() => App.Click(F.Screen1.Button22));
+			Assert.Equal(1, App.Get(() => F.NoBlink.Value));
+			Assert.True(App.WaitFor(() => F.CurrentPage.Value == 1));
+			App.Do(() => { F.GotoPage(F.Data_Log); F.ScrN.Value = 400; });
+			App.Do(() => App.Click(F.Data_Log.Button22));
+			Assert.True(App.WaitFor(() => F.CurrentPage.Value == 54));
+			App.Do(() => { F.ScrN.Value = 0; F.NoBlink.Value = 0; F.CurrentSecurityLevel.Value = 0; F.GotoFirstPage(); });
+		}
+
+		[Fact]
 		public void Function_misteryWithScrN0GoesToTheFirstPage()
 		{
 			App.Do(() => { F.GotoPage(F.Pref); F.ScrN.Value = 0; F.Function_mistery(); });
