@@ -1,5 +1,6 @@
 using System;
 using System.Diagnostics;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -36,6 +37,29 @@ namespace GeneratedForm.Tests
 			App.Do(() => App.Click(F.Screen33.Button13));
 			Assert.NotNull(App.Get(() => end.GetValue(F.Screen33.HistoricalTrendBox1)));
 			Assert.Null(App.Get(() => end.GetValue(F.Screen33MA.HistoricalTrendBox1)));
+			App.Do(() => { F.SetHistoricalTrendBox("LastPage", 1); F.GotoPage(F.Screen1); });
+		}
+
+		[Fact]
+		public void SearchOnScreen33ShowsThePageStartingAtTheTimeEnteredAndWritesCurrentTime()
+		{
+			App.Do(() => F.StartDataLog());
+			Assert.True(App.WaitFor(() => F.PenData1.Samples.Count > 0), "no sample of DataLog1");
+			App.Do(() => F.StopDataLog());
+			string at = App.Get(() => F.PenData1.Samples[0].Key.ToString("yyyy-MM-dd HH:mm:ss"));
+			App.Do(() => F.GotoPage(F.Screen33));
+			App.Do(() =>
+			{
+				F.BeginInvoke(new Action(() =>
+				{
+					Form ask = Application.OpenForms.Cast<Form>().First(f => f.Text == "Current_Time");
+					ask.Controls.OfType<System.Windows.Forms.TextBox>().First().Text = at;
+					ask.DialogResult = DialogResult.OK;
+				}));
+				App.Click(F.Screen33.Button19);
+			});
+			Assert.Equal(at, App.Get(() => F.Current_Time.Value));
+			Assert.Equal(DateTime.Parse(at), App.Get(() => F.Screen33.HistoricalTrendBox1.Start));
 			App.Do(() => { F.SetHistoricalTrendBox("LastPage", 1); F.GotoPage(F.Screen1); });
 		}
 

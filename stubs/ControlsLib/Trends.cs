@@ -38,6 +38,9 @@ namespace ControlsLib
 		/// <summary>The window's end; null follows the newest sample.</summary>
 		protected DateTime? End;
 
+		/// <summary>The start of the window shown.</summary>
+		public DateTime Start { get { return (End ?? TagLink.Now()) - Span; } }
+
 		protected virtual IList<KeyValuePair<DateTime, double>> Samples(MyPenBase pen)
 		{
 			return new List<KeyValuePair<DateTime, double>>();

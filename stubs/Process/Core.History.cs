@@ -233,11 +233,25 @@ namespace Process
 			}
 		}
 
+		/// <summary>
+		/// SearchByTime asks for the time, prefilled with the start of the window shown; a readable
+		/// time goes into the boxes' IndexTimeTag, from which they show the page that starts there.
+		/// </summary>
 		public void SetHistoricalTrendBox(string functionName, int no)
 		{
-			foreach (HistoricalTrendBox b in FindControls<HistoricalTrendBox>())
-				if (b.No == no)
-					b.Command(functionName);
+			List<HistoricalTrendBox> boxes = FindControls<HistoricalTrendBox>().FindAll(b => b.No == no);
+			if (functionName == "SearchByTime" && boxes.Count > 0)
+			{
+				HistoricalTrendBox shown = boxes.Find(b => b.Visible) ?? boxes[0];
+				string[] v = Ask(shown.IndexTimeTag, new string[] { "Time" }, -1, new string[] { shown.Start.ToString("yyyy-MM-dd HH:mm:ss") });
+				DateTime t;
+				if (v == null || !DateTime.TryParse(v[0], out t))
+					return;
+				foreach (HistoricalTrendBox b in boxes)
+					WriteTag(b.IndexTimeTag, v[0]);
+			}
+			foreach (HistoricalTrendBox b in boxes)
+				b.Command(functionName);
 		}
 
 		public void SetRealtimeTrendBox(string functionName, int no)

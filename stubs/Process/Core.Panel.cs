@@ -59,8 +59,8 @@ namespace Process
 				MessageBox.Show("Wrong user or password.", "Login");
 		}
 
-		/// <summary>A modal box with one text field a prompt; null when cancelled.</summary>
-		private string[] Ask(string title, string[] prompts, int passwordField)
+		/// <summary>A modal box with one text field a prompt, filled with texts when given; null when cancelled.</summary>
+		private string[] Ask(string title, string[] prompts, int passwordField, string[] texts = null)
 		{
 			using (Form f = new Form())
 			{
@@ -81,6 +81,8 @@ namespace Process
 					boxes[i].Location = new Point(110, 10 + 30 * i);
 					boxes[i].Width = 200;
 					boxes[i].UseSystemPasswordChar = i == passwordField;
+					if (texts != null && i < texts.Length)
+						boxes[i].Text = texts[i];
 					f.Controls.Add(l);
 					f.Controls.Add(boxes[i]);
 				}
