@@ -262,11 +262,11 @@ namespace GeneratedForm {
             this.SetHistoricalTrendBox("PreviousPage", 0);
         }
         /// <summary>
-        /// AutoScr is always cleared before the search request is sent, so the bit is already off
+        /// AutoScrD is always cleared before the search request is sent, so the bit is already off
         /// when the trend box handles SearchByTime.
         /// </summary>
         public void Screen34Button19_Released() {
-            this.TurnBitOff(AutoScr, 0);
+            this.TurnBitOff(AutoScrD, 0);
             this.SetHistoricalTrendBox("SearchByTime", 0);
         }
         public void Screen34Button6_Released() {
@@ -716,13 +716,13 @@ namespace GeneratedForm {
             this.TurnBitOn(W_clear, 0);
         }
         public void Screen33MAButton18_Released() {
-            this.SetHistoricalTrendBox("ZoomOut", 2);
+            this.SetHistoricalTrendBox("ZoomIn", 2);
         }
         public void Screen33MAButton17_Released() {
             this.SetHistoricalTrendBox("LastPage", 2);
         }
         public void Screen33MAButton16_Released() {
-            this.SetHistoricalTrendBox("ZoomIn", 2);
+            this.SetHistoricalTrendBox("ZoomOut", 2);
         }
         public void Screen33MAButton13_Released() {
             this.SetHistoricalTrendBox("PreviousPage", 2);
@@ -828,7 +828,7 @@ namespace GeneratedForm {
             this.SetHistoricalTrendBox("PreviousPage", 0);
         }
         public void Screen35Button19_Released() {
-            this.TurnBitOff(AutoScr, 0);
+            this.TurnBitOff(AutoScrD, 0);
             this.SetHistoricalTrendBox("SearchByTime", 0);
         }
         public void Screen35Button6_Released() {

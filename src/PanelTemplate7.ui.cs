@@ -24,7 +24,7 @@ namespace GeneratedForm {
                 this.Screen33.Button25.Enable = true;
                 this.T__00.Button25.Enable = true;
                 this.Data_Log.Button25.Enable = true;
-                this.Pref.Button25.Enable = true;
+                this.Pref.Button28.Enable = true;
                 this.MatAn.Button25.Enable = true;
                 this.MA__00.Button25.Enable = true;
                 this.Screen32MA.Button25.Enable = true;
@@ -159,8 +159,9 @@ namespace GeneratedForm {
                 not_free_usb.Value = 0;
             }
             
-            // eject is 1 after any Button25 press. The handling order matters: disable the
-            // buttons, stop scheduler 19, then set eject to 2 before the modal box.
+            // eject is 1 after any eject button press (Button25, on Pref Button28). The handling
+            // order matters: disable the buttons, stop scheduler 19, then set eject to 2 before
+            // the modal box.
             // MessageBox.Show blocks this thread, and eject = 2 keeps a re-entrant call from
             // handling the same request again.
             if ((eject == 1)) {
@@ -169,7 +170,7 @@ namespace GeneratedForm {
                 this.Screen33.Button25.Enable = false;
                 this.T__00.Button25.Enable = false;
                 this.Data_Log.Button25.Enable = false;
-                this.Pref.Button25.Enable = false;
+                this.Pref.Button28.Enable = false;
                 this.MatAn.Button25.Enable = false;
                 this.MA__00.Button25.Enable = false;
                 this.Screen32MA.Button25.Enable = false;

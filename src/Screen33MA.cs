@@ -1720,7 +1720,7 @@ namespace GeneratedForm
             Button18.Location = new Point(606,678);
             Button18.Name = "Button18";
             Button18.NCJK.Add("+");
-            Button18.Released = "SetHistoricalTrendBox(\"ZoomOut\",2);\r\n";
+            Button18.Released = "SetHistoricalTrendBox(\"ZoomIn\",2);\r\n";
             Button18.Size = new Size(44,35);
             Button18.Text = "+";
             Button17._Visible = true;
@@ -1760,7 +1760,7 @@ namespace GeneratedForm
             Button16.Location = new Point(475,678);
             Button16.Name = "Button16";
             Button16.NCJK.Add("-");
-            Button16.Released = "SetHistoricalTrendBox(\"ZoomIn\",2);\r\n";
+            Button16.Released = "SetHistoricalTrendBox(\"ZoomOut\",2);\r\n";
             Button16.Size = new Size(44,35);
             Button16.Text = "-";
             Button13._Visible = true;

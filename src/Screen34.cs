@@ -434,7 +434,7 @@ namespace GeneratedForm
             this.Button19.Location = new System.Drawing.Point(746, 673);
             this.Button19.Name = "Button19";
             this.Button19.NCJK.Add("Поиск");
-            this.Button19.Released = "TurnBitOff(AutoScr,0);\r\nSetHistoricalTrendBox(\"SearchByTime\",0);\r\n";
+            this.Button19.Released = "TurnBitOff(AutoScrD,0);\r\nSetHistoricalTrendBox(\"SearchByTime\",0);\r\n";
             this.Button19.Size = new System.Drawing.Size(78, 42);
             this.Button19.Text = "Поиск";
             this.Button19.OnReleased += new ControlsLib.BcBase.ReleaseDelegate(this.Button19_Released);

@@ -18,10 +18,12 @@ namespace GeneratedForm.Tests
 			Assert.Equal(text, Base64Utility.Base64Decode(encoded));
 		}
 
-		[Fact]
-		public void DecodeStopsAtACharacterOutsideTheAlphabet()
+		[Theory]
+		[InlineData("TWFu*TWFu")]
+		[InlineData("TWFuЖЖЖЖ")]
+		public void DecodeStopsAtACharacterOutsideTheAlphabet(string encoded)
 		{
-			Assert.Equal("Man", Base64Utility.Base64Decode("TWFu*TWFu"));
+			Assert.Equal("Man", Base64Utility.Base64Decode(encoded));
 		}
 
 		[Theory]

@@ -246,5 +246,63 @@ namespace GeneratedForm.Tests
 			Assert.Equal(1, App.Get(() => F.nalichie.Value));
 			App.Do(() => { F.CurrentSecurityLevel.Value = 0; F.GotoPage(F.Screen1); });
 		}
+
+		/// <summary>
+		/// On Pref the eject button is Button28 and Button25 stops the data log. The eject request
+		/// is made and handled within one call, its modal box closed by a timer on the UI thread.
+		/// </summary>
+		[Fact]
+		public void PrefEjectButtonIsTheOneTheEjectDisablesAndMemoryReenables()
+		{
+			App.Do(() =>
+			{
+				F.GotoPage(F.Pref);
+				F.CurrentSecurityLevel.Value = 3;
+				var timer = new System.Windows.Forms.Timer { Interval = 200 };
+				timer.Tick += (s, e) =>
+				{
+					foreach (Form f in Application.OpenForms)
+						if (f.Text == "Отключение USB") { timer.Stop(); f.Close(); return; }
+				};
+				timer.Start();
+				App.Click(F.Pref.Button28);
+				F.USB_fn();
+				timer.Dispose();
+			});
+			// Read before Memory re-enables the buttons, so a failure leaves none disabled for the next test.
+			var ejected = App.Get(() => Tuple.Create(F.eject.Value, F.Pref.Button28.Enable, F.Pref.Button25.Enable));
+			App.Do(() => F.Memory());
+			Assert.Equal(Tuple.Create(2.0, false, true), ejected);
+			Assert.True(App.Get(() => F.Pref.Button28.Enable));
+			App.Do(() => { F.CurrentSecurityLevel.Value = 0; F.GotoPage(F.Screen1); });
+		}
+
+		[Fact]
+		public void Screen33MAPlusZoomsInAndMinusZoomsOut()
+		{
+			FieldInfo span = typeof(TrendBase).GetField("Span", BindingFlags.NonPublic | BindingFlags.Instance);
+			HistoricalTrendBox box = F.Screen33MA.HistoricalTrendBox1;
+			App.Do(() => { F.GotoPage(F.Screen33MA); F.SetHistoricalTrendBox("SetZoomRate", 2); });
+			TimeSpan rate = App.Get(() => (TimeSpan)span.GetValue(box));
+			App.Do(() => App.Click(F.Screen33MA.Button18));
+			Assert.Equal(rate.Ticks / 2, App.Get(() => ((TimeSpan)span.GetValue(box)).Ticks));
+			App.Do(() => { App.Click(F.Screen33MA.Button16); App.Click(F.Screen33MA.Button16); });
+			Assert.Equal(rate.Ticks * 2, App.Get(() => ((TimeSpan)span.GetValue(box)).Ticks));
+			App.Do(() => { F.SetHistoricalTrendBox("SetZoomRate", 2); F.GotoPage(F.Screen1); });
+		}
+
+		/// <summary>The trend box of Screen34 and Screen35 is number 0, which AutoScrD scrolls.</summary>
+		[Theory]
+		[InlineData("Screen34")]
+		[InlineData("Screen35")]
+		public void SearchStopsTheAutoScrollOfItsOwnTrendBox(string page)
+		{
+			ScreenFm fm = Page(page);
+			App.Do(() => { F.GotoPage(fm); F.AutoScr.Value = 1; F.AutoScrD.Value = 1; });
+			App.Do(() => App.Click((Control)fm.GetType().GetField("Button19").GetValue(fm)));
+			Assert.Equal(0, App.Get(() => F.AutoScrD.Value));
+			Assert.Equal(1, App.Get(() => F.AutoScr.Value));
+			App.Do(() => { F.AutoScr.Value = 0; F.AutoScrD.Value = 0; F.SetHistoricalTrendBox("LastPage", 0); F.GotoPage(F.Screen1); });
+		}
 	}
 }

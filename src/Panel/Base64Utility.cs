@@ -9,7 +9,7 @@ namespace Panel
 
         private static bool IsBase64(char c)
         {
-            return (char.IsLetterOrDigit(c) || c == '+') || (c == '/');
+            return base64_chars.IndexOf(c) >= 0;
         }
 
         // Base64Encode
