@@ -299,7 +299,12 @@ namespace GeneratedForm.Tests
 		{
 			ScreenFm fm = Page(page);
 			App.Do(() => { F.GotoPage(fm); F.AutoScr.Value = 1; F.AutoScrD.Value = 1; });
-			App.Do(() => App.Click((Control)fm.GetType().GetField("Button19").GetValue(fm)));
+			App.Do(() =>
+			{
+				// The search then asks for the time; the box is cancelled.
+				F.BeginInvoke(new Action(() => Application.OpenForms.Cast<Form>().First(f => f.Text == "Current_Time").DialogResult = DialogResult.Cancel));
+				App.Click((Control)fm.GetType().GetField("Button19").GetValue(fm));
+			});
 			Assert.Equal(0, App.Get(() => F.AutoScrD.Value));
 			Assert.Equal(1, App.Get(() => F.AutoScr.Value));
 			App.Do(() => { F.AutoScr.Value = 0; F.AutoScrD.Value = 0; F.SetHistoricalTrendBox("LastPage", 0); F.GotoPage(F.Screen1); });
