@@ -1,7 +1,8 @@
 // Stands in for the missing runtime engine library (Process): the event and alarm history
 // (AlmList, kept in DataStore\Alarm\ under the data folder), the data log (TagDataStore, sampled
-// from the tags that the historical trend pens name for DataLog1..48, kept in DataStore\DataLog\),
-// their copies to the removable drive, and the commands to the trend and alarm boxes.
+// from the tags that the historical trend pens name for DataLog1..48 or, without an item, in a free
+// history, kept in DataStore\DataLog\ and read back at start), their copies to the removable drive,
+// and the commands to the trend and alarm boxes.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -18,6 +19,8 @@ namespace Process
 		private List<TAlmList> m_AlmList;
 		private DataStore.DataStore m_Store = new DataStore.DataStore();
 		private bool m_Logging;
+		/// <summary>The header of the logged columns last written to or read from the data log.</summary>
+		private string m_LogHead;
 		private const string DriveFolder = "\\Hard Disk\\";
 
 		public List<TAlmList> AlmList
@@ -111,15 +114,63 @@ namespace Process
 		#region Data log
 		private void FindDataLogItems()
 		{
+			List<MyHistPen> noItem = new List<MyHistPen>();
 			foreach (HistoricalTrendBox box in FindControls<HistoricalTrendBox>())
 				foreach (MyPenBase p in box.Pens)
 				{
 					MyHistPen h = p as MyHistPen;
 					int n;
-					if (h != null && h.DataSource != null && h.DataSource.StartsWith("DataLog") && int.TryParse(h.DataSource.Substring(7), out n)
+					if (h != null && string.IsNullOrEmpty(h.DataSource) && m_Analog.ContainsKey(h.TagBinding))
+						noItem.Add(h);
+					else if (h != null && h.DataSource != null && h.DataSource.StartsWith("DataLog") && int.TryParse(h.DataSource.Substring(7), out n)
 						&& n >= 1 && n <= m_Store.m_Pens.Length && m_Analog.ContainsKey(h.TagBinding))
 						m_Store.m_Pens[n - 1].TagName = h.TagBinding;
 				}
+			// A pen without a data-log item has its tag logged in the first history no item takes, unless one logs it already.
+			foreach (MyHistPen h in noItem)
+			{
+				CPenData free = null;
+				bool logged = false;
+				foreach (CPenData d in m_Store.m_Pens)
+				{
+					logged |= d.TagName == h.TagBinding;
+					if (free == null && d.TagName == null)
+						free = d;
+				}
+				if (!logged && free != null)
+					free.TagName = h.TagBinding;
+			}
+		}
+
+		/// <summary>
+		/// Reads the data log back into the histories that its header lines name. A header is written
+		/// again where the logged columns change, so each line's columns are those of the header above it.
+		/// </summary>
+		private void ReadDataLogFile()
+		{
+			if (!File.Exists(DataLogFile))
+				return;
+			CPenData[] cols = new CPenData[0];
+			foreach (string line in File.ReadAllLines(DataLogFile, Encoding.UTF8))
+			{
+				string[] v = line.Split('\t');
+				if (v.Length < 2)
+					continue;
+				if (v[0] == "Time")
+				{
+					m_LogHead = line;
+					cols = new CPenData[v.Length];
+					for (int i = 1; i < v.Length; i++)
+						foreach (CPenData p in m_Store.m_Pens)
+							if (p.Name == v[i].Split(':')[0])
+								cols[i] = p;
+					continue;
+				}
+				DateTime time = DateTime.Parse(v[0], CultureInfo.InvariantCulture);
+				for (int i = 1; i < v.Length && i < cols.Length; i++)
+					if (cols[i] != null)
+						cols[i].Samples.Add(new KeyValuePair<DateTime, double>(time, double.Parse(v[i], CultureInfo.InvariantCulture)));
+			}
 		}
 
 		public void StartDataLog()
@@ -152,8 +203,9 @@ namespace Process
 					head.Append("\t" + p.Name + ":" + p.TagName);
 					line.Append("\t" + v.ToString(CultureInfo.InvariantCulture));
 				}
-				if (header)
+				if (header || head.ToString() != m_LogHead)
 					w.WriteLine(head.ToString());
+				m_LogHead = head.ToString();
 				w.WriteLine(line.ToString());
 			}
 		}
@@ -170,6 +222,7 @@ namespace Process
 		{
 			foreach (CPenData p in m_Store.m_Pens)
 				p.Samples.Clear();
+			m_LogHead = null;
 			if (File.Exists(DataLogFile))
 				File.Delete(DataLogFile);
 		}

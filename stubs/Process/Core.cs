@@ -62,6 +62,7 @@ namespace Process
 				}
 			}
 			m_AlmList = ReadAlarmFile();
+			ReadDataLogFile();
 			TagLink.Read = ReadTag;
 			TagLink.Now = () => Now;
 			TagLink.AlarmHistory = () => m_AlmList;
