@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -57,6 +58,22 @@ namespace GeneratedForm.Tests
 			var e = new MouseEventArgs(MouseButtons.Left, 1, 2, 2, 0);
 			typeof(Control).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { e });
 			typeof(Control).GetMethod("OnMouseUp", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { e });
+		}
+
+		/// <summary>
+		/// Queues the answer to the engine's input box of that title, which the next action on the UI
+		/// thread shows: its fields filled with the texts, then closed with the result.
+		/// </summary>
+		public static void Answer(string title, DialogResult result, params string[] texts)
+		{
+			Form.BeginInvoke(new Action(() =>
+			{
+				System.Windows.Forms.Form box = Application.OpenForms.Cast<System.Windows.Forms.Form>().First(f => f.Text == title);
+				TextBox[] fields = box.Controls.OfType<TextBox>().ToArray();
+				for (int i = 0; i < texts.Length; i++)
+					fields[i].Text = texts[i];
+				box.DialogResult = result;
+			}));
 		}
 
 		/// <summary>Waits up to 5 s for the condition, read on the UI thread.</summary>

@@ -214,14 +214,7 @@ namespace GeneratedForm.Tests
 			Thread.Sleep(1100);
 			Click(Bar(page, "Copy"));
 			Assert.Equal(shots + 1, Directory.GetFiles(dir).Length);
-			Click(Bar(page, "Login"), 0, () => F.BeginInvoke(new Action(() =>
-			{
-				Form login = Application.OpenForms.Cast<Form>().First(f => f.Text == "Login");
-				var boxes = login.Controls.OfType<System.Windows.Forms.TextBox>().ToArray();
-				boxes[0].Text = "Engineer";
-				boxes[1].Text = "5555";
-				login.DialogResult = DialogResult.OK;
-			})));
+			Click(Bar(page, "Login"), 0, () => App.Answer("Login", DialogResult.OK, "Engineer", "5555"));
 			Assert.Equal(5, App.Get(() => F.CurrentSecurityLevel.Value));
 			App.Do(() => { F.Logout(); F.GotoPage(F.Screen1); });
 		}
@@ -302,7 +295,7 @@ namespace GeneratedForm.Tests
 			App.Do(() =>
 			{
 				// The search then asks for the time; the box is cancelled.
-				F.BeginInvoke(new Action(() => Application.OpenForms.Cast<Form>().First(f => f.Text == "Current_Time").DialogResult = DialogResult.Cancel));
+				App.Answer("Current_Time", DialogResult.Cancel);
 				App.Click((Control)fm.GetType().GetField("Button19").GetValue(fm));
 			});
 			Assert.Equal(0, App.Get(() => F.AutoScrD.Value));

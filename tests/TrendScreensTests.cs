@@ -1,6 +1,5 @@
 using System;
 using System.Diagnostics;
-using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -50,12 +49,7 @@ namespace GeneratedForm.Tests
 			App.Do(() => F.GotoPage(F.Screen33));
 			App.Do(() =>
 			{
-				F.BeginInvoke(new Action(() =>
-				{
-					Form ask = Application.OpenForms.Cast<Form>().First(f => f.Text == "Current_Time");
-					ask.Controls.OfType<System.Windows.Forms.TextBox>().First().Text = at;
-					ask.DialogResult = DialogResult.OK;
-				}));
+				App.Answer("Current_Time", DialogResult.OK, at);
 				App.Click(F.Screen33.Button19);
 			});
 			Assert.Equal(at, App.Get(() => F.Current_Time.Value));
