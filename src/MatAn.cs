@@ -6,7 +6,7 @@ using System.Runtime.CompilerServices;
 using Process;
 using ObberiaLib;
 
-public partial class MatAn : System.Windows.Forms.Form, INotifyPropertyChanged {
+public partial class MatAn : INotifyPropertyChanged {
      /// <summary>
      /// As with the other screens, it is built while MainForm is the active form so _parent points
      /// to it.
