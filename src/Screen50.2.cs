@@ -6,7 +6,7 @@ namespace GeneratedForm
 	/// <summary>
 	/// Page 50 is drawn in light grey (238,238,238) at 1024x768 with no title bar.
 	/// </summary>
-	public class Screen50 : ScreenFm
+	public partial class Screen50 : ScreenFm
 	{
 		public Screen50()
 		{
