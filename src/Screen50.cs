@@ -6,7 +6,7 @@ using System.Runtime.CompilerServices;
 using Process;
 using ObberiaLib;
 
-public partial class Screen50 : System.Windows.Forms.Form, INotifyPropertyChanged {
+public partial class Screen50 : INotifyPropertyChanged {
      /// <summary>
      /// Same construction rule as Screen1: it must be created while the MainForm instance is the
      /// active form.
