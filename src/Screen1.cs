@@ -7,7 +7,7 @@ using System.Runtime.CompilerServices;
 using Process;
 using ObberiaLib;
 
-public partial class Screen1 : System.Windows.Forms.Form, INotifyPropertyChanged {
+public partial class Screen1 : INotifyPropertyChanged {
      /// <summary>
      /// Screen1 shows the 24 channels and gives each one its own alarm reset button; every handler
      /// resets one channel's five alarm tags.

@@ -8,7 +8,7 @@ namespace GeneratedForm
 	/// Page 51 of the recorder, laid out on template Screen26 at 1024x768. Every handler here only
 	/// forwards to MainForm.mainForm, so the page's behaviour lives there.
 	/// </summary>
-	public class T__00: ScreenFm
+	public partial class T__00: ScreenFm
 	{
 		//Контролы
 		public Button Button25;

@@ -6,7 +6,7 @@ using System.Runtime.CompilerServices;
 using Process;
 using ObberiaLib;
 
-public partial class T__00 : System.Windows.Forms.Form, INotifyPropertyChanged {
+public partial class T__00 : INotifyPropertyChanged {
      /// <summary>
      /// _parent comes from the active form, so this form has to be built while MainForm is active.
      /// </summary>
