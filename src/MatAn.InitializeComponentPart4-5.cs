@@ -907,7 +907,7 @@ SetValuetoTag(ScrN,201);
 		((ControlsLib.BcBase)(this.Rect68))._Visible = true;//*** Don't change This line ***
 	}//*** Don't change This line ***
 	/// <summary>
-	/// The rest of channel 1, the grid, the header and footer bar as on MA__00; adds the controls, sets the page and wires the handlers of MatAn.6.cs.
+	/// The rest of channel 1, the grid, the header and footer bar as on MA__00; adds the controls, sets the page and wires the handlers of MatAn.Handlers.cs.
 	/// </summary>
 	private void InitializeComponentPart5() {
 		ControlsLib.BandData _Band;
