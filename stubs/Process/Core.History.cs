@@ -244,7 +244,7 @@ namespace Process
 			DumpData();
 		}
 
-		/// <summary>Writes the data-log history, as the trend box of that number shows it, to a file in DataStore\DataLog\.</summary>
+		/// <summary>Writes the data-log history of every pen to a file in DataStore\DataLog\; the box number and the interval are not used.</summary>
 		public void SaveHistoricaltoFile(string functionName, double num, string interval)
 		{
 			string file = Path.Combine(Path.GetDirectoryName(DataLogFile), "History_" + Now.ToString("yyyyMMdd_HHmmss") + ".txt");
