@@ -11,7 +11,7 @@ namespace GeneratedForm
 	public partial class MainForm : System.Windows.Forms.Form, System.ComponentModel.INotifyPropertyChanged
 	{
 		public static MainForm mainForm = null;
-		private static string ApplicationAame="HMIPanel";
+		private static string ApplicationName="HMIPanel";
 		
 		/// <summary>
 		/// The Closing handler is wired here, so every way of closing the window passes through
@@ -21,7 +21,7 @@ namespace GeneratedForm
 		{
 		this.SuspendLayout();
 		this.Closing += new System.ComponentModel.CancelEventHandler(this.MainFormClosing);
-			this.Name = ApplicationAame;
+			this.Name = ApplicationName;
 			this.Text = this.Name.ToString();
 			this.ResumeLayout(false);
 
@@ -36,7 +36,7 @@ namespace GeneratedForm
 		{
 			// The first command-line argument replaces the default name. It must be set before the
 			// form is built, because InitializeComponent copies it into Name and Text.
-			if(args.Length>0) ApplicationAame=args[0];
+			if(args.Length>0) ApplicationName=args[0];
 			Application.Run(new MainForm());
 		}
 		
