@@ -85,17 +85,17 @@ public void GotoLastPage()
 
 public void GotoPage(ControlsLib.ScreenFm fm)
 {
-	PC.GotoPage((ControlsLib.ScreenFm)fm);
+	PC.GotoPage(fm);
 }
 
 public void GotoPopup(ControlsLib.ScreenFm fm)
 {
-	PC.GotoPopup((ControlsLib.ScreenFm)fm);
+	PC.GotoPopup(fm);
 }
 
 public void ClosePopup(ControlsLib.ScreenFm fm)
 {
-	PC.ClosePopup((ControlsLib.ScreenFm)fm);
+	PC.ClosePopup(fm);
 }
 
 public void GotoPageByNumber(double PageNo)
