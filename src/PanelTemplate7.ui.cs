@@ -79,8 +79,7 @@ namespace GeneratedForm {
                 // check.
                 if (System.IO.Directory.Exists("\\Hard Disk\\")) {
                     System.IO.DirectoryInfo info = new System.IO.DirectoryInfo("\\Hard Disk\\");
-                    System.IO.FileInfo[] fileInfos = info.GetFiles();
-                    foreach (System.IO.FileInfo file in fileInfos) {
+                    foreach (System.IO.FileInfo file in info.GetFiles()) {
                         // Only UnauthorizedAccessException is swallowed, and that file adds 0 to
                         // the total. Any other IO exception ends the whole method.
                         try {
@@ -94,8 +93,7 @@ namespace GeneratedForm {
                     // add folder 
                     if (System.IO.Directory.Exists("\\Hard Disk\\DataStore\\")) {
                         System.IO.DirectoryInfo info1 = new System.IO.DirectoryInfo("\\Hard Disk\\DataStore\\");
-                        System.IO.FileInfo[] fileInfos1 = info1.GetFiles();
-                        foreach (System.IO.FileInfo file1 in fileInfos1) {
+                        foreach (System.IO.FileInfo file1 in info1.GetFiles()) {
                             try {
                                 size = (size + file1.Length);
                             }
@@ -107,8 +105,7 @@ namespace GeneratedForm {
                         // add folder 
                         if (System.IO.Directory.Exists("\\Hard Disk\\DataStore\\Alarm\\")) {
                             System.IO.DirectoryInfo info2 = new System.IO.DirectoryInfo("\\Hard Disk\\DataStore\\Alarm\\");
-                            System.IO.FileInfo[] fileInfos2 = info2.GetFiles();
-                            foreach (System.IO.FileInfo file2 in fileInfos2) {
+                            foreach (System.IO.FileInfo file2 in info2.GetFiles()) {
                                 try {
                                     size = (size + file2.Length);
                                 }
@@ -120,8 +117,7 @@ namespace GeneratedForm {
                             // add folder 
                             if (System.IO.Directory.Exists("\\Hard Disk\\DataStore\\DataLog\\")) {
                                 System.IO.DirectoryInfo info3 = new System.IO.DirectoryInfo("\\Hard Disk\\DataStore\\DataLog\\");
-                                System.IO.FileInfo[] fileInfos3 = info3.GetFiles();
-                                foreach (System.IO.FileInfo file3 in fileInfos3) {
+                                foreach (System.IO.FileInfo file3 in info3.GetFiles()) {
                                     try {
                                         size = (size + file3.Length);
                                     }
