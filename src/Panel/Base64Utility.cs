@@ -17,23 +17,23 @@ namespace Panel
         {
             StringBuilder base64EncodedString = new StringBuilder();
             int bytesToEncodeCount = 0;
-            byte[] byte2 = new byte[3];
+            byte[] byte3 = new byte[3];
             byte[] byte4 = new byte[4];
 
             // Takes one byte per pass and encodes after every third; empty input gives "".
             while (bytesToEncode.Length != 0)
             {
-                byte2[bytesToEncodeCount++] = bytesToEncode[0];
+                byte3[bytesToEncodeCount++] = bytesToEncode[0];
                 bytesToEncode = SubArray(bytesToEncode, 1);
 
                 if (bytesToEncodeCount == 3)
                 {
                     // Splits 24 bits into four 6-bit values, each 0..63, so every value indexes
                     // into base64_chars.
-                    byte4[0] = (byte)((byte2[0] & 0xfc) >> 2);
-                    byte4[1] = (byte)(((byte2[0] & 0x03) << 4) + ((byte2[1] & 0xf0) >> 4));
-                    byte4[2] = (byte)(((byte2[1] & 0x0f) << 2) + ((byte2[2] & 0xc0) >> 6));
-                    byte4[3] = (byte)(byte2[2] & 0x3f);
+                    byte4[0] = (byte)((byte3[0] & 0xfc) >> 2);
+                    byte4[1] = (byte)(((byte3[0] & 0x03) << 4) + ((byte3[1] & 0xf0) >> 4));
+                    byte4[2] = (byte)(((byte3[1] & 0x0f) << 2) + ((byte3[2] & 0xc0) >> 6));
+                    byte4[3] = (byte)(byte3[2] & 0x3f);
 
                     for (bytesToEncodeCount = 0; (bytesToEncodeCount < 4); bytesToEncodeCount++)
                         base64EncodedString.Append(base64_chars[byte4[bytesToEncodeCount]]);
@@ -46,11 +46,11 @@ namespace Panel
                 // Clears bytes left over from the previous full group so they don't leak into the
                 // low bits of the last character.
                 for (int k = bytesToEncodeCount; k < 3; k++)
-                    byte2[k] = 0x0;
+                    byte3[k] = 0x0;
 
-                byte4[0] = (byte)((byte2[0] & 0xfc) >> 2);
-                byte4[1] = (byte)(((byte2[0] & 0x03) << 4) + ((byte2[1] & 0xf0) >> 4));
-                byte4[2] = (byte)(((byte2[1] & 0x0f) << 2) + ((byte2[2] & 0xc0) >> 6));
+                byte4[0] = (byte)((byte3[0] & 0xfc) >> 2);
+                byte4[1] = (byte)(((byte3[0] & 0x03) << 4) + ((byte3[1] & 0xf0) >> 4));
+                byte4[2] = (byte)(((byte3[1] & 0x0f) << 2) + ((byte3[2] & 0xc0) >> 6));
 
                 // A tail of n bytes gives n+1 characters plus 3-n '=' signs, e.g. the single byte
                 // 0x4D gives "TQ==".
