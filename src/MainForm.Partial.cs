@@ -5,8 +5,6 @@ using System.Drawing.Imaging;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 
-using System.ComponentModel;
-using System.Windows.Forms;
 using DataStore;
 
 namespace GeneratedForm
