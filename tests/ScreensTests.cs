@@ -247,7 +247,9 @@ namespace GeneratedForm.Tests
 		[Fact]
 		public void PrefEjectButtonIsTheOneTheEjectDisablesAndMemoryReenables()
 		{
-			App.Do(() =>
+			// Read in the eject's own call, before Memory (scheduled, or below) re-enables the buttons,
+			// so a failure leaves none disabled for the next test.
+			var ejected = App.Get(() =>
 			{
 				F.GotoPage(F.Pref);
 				F.CurrentSecurityLevel.Value = 3;
@@ -261,9 +263,8 @@ namespace GeneratedForm.Tests
 				App.Click(F.Pref.Button28);
 				F.USB_fn();
 				timer.Dispose();
+				return Tuple.Create(F.eject.Value, F.Pref.Button28.Enable, F.Pref.Button25.Enable);
 			});
-			// Read before Memory re-enables the buttons, so a failure leaves none disabled for the next test.
-			var ejected = App.Get(() => Tuple.Create(F.eject.Value, F.Pref.Button28.Enable, F.Pref.Button25.Enable));
 			App.Do(() => F.Memory());
 			Assert.Equal(Tuple.Create(2.0, false, true), ejected);
 			Assert.True(App.Get(() => F.Pref.Button28.Enable));

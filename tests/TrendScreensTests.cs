@@ -20,9 +20,9 @@ namespace GeneratedForm.Tests
 		public void PointBoxTogglesItsPointAndComesBackThroughScreen50()
 		{
 			App.Do(() => { F.GotoPage(F.Screen32); F.ScrN.Value = 100; F.point__11_1.Value = 0; });
-			App.Do(() => App.Click(F.Screen32.DigitalBox1));
+			// Read in the click's own call: a scheduler tick may bring the page back right after it.
+			Assert.True(App.Get(() => { App.Click(F.Screen32.DigitalBox1); return F.Screen50.Visible; }));
 			Assert.Equal(1, App.Get(() => F.point__11_1.Value));
-			Assert.True(App.Get(() => F.Screen50.Visible));
 			// Scheduler 3 brings the page back.
 			Assert.True(App.WaitFor(() => F.Screen32.Visible && !F.Screen50.Visible));
 			App.Do(() => { F.point__11_1.Value = 0; F.ScrN.Value = 0; F.GotoPage(F.Screen1); });
