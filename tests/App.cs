@@ -38,13 +38,20 @@ namespace GeneratedForm.Tests
 			ui.Start();
 			if (!shown.WaitOne(120000)) throw new TimeoutException("MainForm did not show");
 			if (startError != null) throw startError;
-			// Scheduler 17 runs Memory once, 2 s after the start; the tests begin after it, so its
-			// reset can't land inside one of them.
+			WaitForStartMemory(form);
+			return form;
+		}
+
+		/// <summary>
+		/// Scheduler 17 runs Memory once, 2 s after the project starts; waits until it has run, so its
+		/// reset can't land inside a test.
+		/// </summary>
+		public static void WaitForStartMemory(MainForm form)
+		{
 			var memoryAtStart = ((System.Collections.IDictionary)typeof(Process.Core).GetField("m_Schedulers", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form.PC))[17];
 			var timer = (System.Windows.Forms.Timer)memoryAtStart.GetType().GetField("Timer").GetValue(memoryAtStart);
 			for (int i = 0; i < 100 && timer.Enabled; i++)
 				Thread.Sleep(100);
-			return form;
 		}
 
 		public static void Do(Action action)

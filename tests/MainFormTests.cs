@@ -52,6 +52,7 @@ namespace GeneratedForm.Tests
 			Assert.False(e.Cancel);
 			// OnClose stopped the engine's clock and schedulers: start the project again as Load does.
 			App.Do(() => F.PC.ProjectStart());
+			App.WaitForStartMemory(F);
 		}
 
 		[Fact]

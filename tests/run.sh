@@ -9,7 +9,9 @@ runner=$(find "${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9
 export MONO_IOMAP=all
 # The panel's flash folder (\ResidentFlash under MONO_IOMAP) holds the channel names file.
 mkdir -p /ResidentFlash
-xvfb-run -a mono "$runner" "$out"/GeneratedForm.Tests.dll -parallel none -noshadow -xml "$out"/results.xml 2>&1 | tee "$out"/console.txt
+# No app domain: the panel's UI thread keeps painting to the end, and unloading a domain aborts it
+# inside a drawing call, after which the runner can end without its summary.
+xvfb-run -a mono "$runner" "$out"/GeneratedForm.Tests.dll -parallel none -noshadow -noappdomain -xml "$out"/results.xml 2>&1 | tee "$out"/console.txt
 code=$?
 summary=$(grep -E '^=== TEST EXECUTION SUMMARY|Total: [0-9]+' "$out"/console.txt | tail -1)
 total=$(echo "$summary" | sed -E 's/.*Total: ([0-9]+).*/\1/')
