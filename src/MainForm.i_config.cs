@@ -64,6 +64,7 @@ public void i_config()
       c.WriteLine(Config.TextBox271.Text);c.WriteLine(Config.TextBox286.Text);
       c.WriteLine(Config.TextBox301.Text);c.WriteLine(Config.TextBox316.Text);
       c.WriteLine(Config.TextBox331.Text);c.WriteLine(Config.TextBox346.Text);
+      c.Close();
       // Each point's 14 numeric fields go to its tags in a fixed order: BrkHi, HiHi, Hi, Lo, LoLo,
       // BrkLo, Speed, Scale_Max, Scale_Min, Mul, Dv, G, FizMax, FizMin. The field for a tag is the
       // point's name field plus 1 through 14. For example, point 1 uses TextBox2..15 and point 2
@@ -269,8 +270,6 @@ public void i_config()
       OnOff__31_6.Value=Convert.ToDouble(Config.TextBoxO22.Text);Char__31_6.Value=Convert.ToDouble(Config.TextBoxT22.Text);Fun__31_6.Value=Convert.ToDouble(Config.TextBoxH22.Text);
       OnOff__31_7.Value=Convert.ToDouble(Config.TextBoxO23.Text);Char__31_7.Value=Convert.ToDouble(Config.TextBoxT23.Text);Fun__31_7.Value=Convert.ToDouble(Config.TextBoxH23.Text);
       OnOff__31_8.Value=Convert.ToDouble(Config.TextBoxO24.Text);Char__31_8.Value=Convert.ToDouble(Config.TextBoxT24.Text);Fun__31_8.Value=Convert.ToDouble(Config.TextBoxH24.Text);
-      // The name file is closed only after all the tag writes have run.
-      c.Close();
      }
    // Load rebuilds the screen from stored state. Names come from the flash file and numbers come
    // from the live tags. When apply and load are both set, the fields are refilled from the values
