@@ -90,6 +90,16 @@ namespace GeneratedForm.Tests
 					WaitForConfig();
 				}
 				Assert.Equal(name, File.ReadAllLines(NameFile)[9]);
+				// An empty number stops the apply at its conversion; the names are saved before that.
+				string brkHi = App.Get(() => C.TextBox2.Text);
+				App.Do(() =>
+				{
+					C.TextBox2.Text = "";
+					F.apply.Value = 1;
+					try { Assert.Throws<FormatException>(() => F.i_config()); }
+					finally { C.TextBox2.Text = brkHi; F.apply.Value = 0; }
+				});
+				Assert.Equal(name, File.ReadAllLines(NameFile)[9]);
 			});
 		}
 
