@@ -537,7 +537,7 @@ public void i_config()
       // Export needs the removable drive to be mounted, which means the directory exists, and the
       // save_usb command to be set. Without the drive, the command is simply cleared at the end
       // with nothing written.
-      if(Directory.Exists("\\Hard Disk\\")==true && (save_usb ? true : false))
+      if(Directory.Exists("\\Hard Disk\\")==true && save_usb)
      {
       // An export overwrites any previous file on the drive. It writes whatever is currently in
       // the fields, which is not necessarily what has been applied to the tags.
@@ -671,7 +671,7 @@ public void i_config()
      }
       // Import runs only when load_usb is set and the file exists on the drive. If the file is
       // missing, nothing changes and the flag is still cleared.
-      if((load_usb ? true : false) && File.Exists("\\Hard Disk\\Config_File_HMI_USB.txt")==true)
+      if(load_usb && File.Exists("\\Hard Disk\\Config_File_HMI_USB.txt")==true)
      {
       // Import fills only the fields. The tags and the name file stay unchanged until an apply
       // runs with these fields.
