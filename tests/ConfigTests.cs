@@ -91,6 +91,7 @@ namespace GeneratedForm.Tests
 				}
 				Assert.Equal(name, File.ReadAllLines(NameFile)[9]);
 				// An empty number stops the apply at its conversion; the names are saved before that.
+				// i_config runs in this one call, not from the scheduler, so its throw comes back here.
 				string brkHi = App.Get(() => C.TextBox2.Text);
 				App.Do(() =>
 				{
