@@ -668,7 +668,7 @@ namespace GeneratedForm {
             this.GotoPage(this.Screen33);
         }
         public void Screen33MAButton28_Clicked() {
-            this.SetValuetoTag(ScrN, 102);
+            this.SetValuetoTag(ScrN, 103);
             this.GotoPage(this.Screen35);
         }
         public void Screen33MAButton20_Released() {
@@ -809,7 +809,7 @@ namespace GeneratedForm {
             this.GotoPage(this.Screen33);
         }
         public void Screen35Button28_Clicked() {
-            this.SetValuetoTag(ScrN, 102);
+            this.SetValuetoTag(ScrN, 103);
             this.GotoPage(this.Screen35);
         }
         public void Screen35Button20_Released() {

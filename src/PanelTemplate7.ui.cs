@@ -994,7 +994,7 @@ namespace GeneratedForm {
         }
         
         public void Screen33Button22_Clicked() {
-            SetValuetoTag(ScrN, 102);
+            SetValuetoTag(ScrN, 103);
             GotoPage(this.Screen35);
         }
         

@@ -239,7 +239,7 @@ namespace GeneratedForm
       this.Button22.Bands.Add(bd5);
       this.Button22.CJK.Add("");
       this.Button22.CJK.Add("");
-      this.Button22.Clicked = "SetValuetoTag(ScrN,102);\r\nGotoPage(Screen35);\r\n";
+      this.Button22.Clicked = "SetValuetoTag(ScrN,103);\r\nGotoPage(Screen35);\r\n";
       this.Button22.Enable = true;
       this.Button22.FontName = "Arial";
       this.Button22.FontSize = 12;

@@ -268,7 +268,7 @@ namespace GeneratedForm
             Button28.Bands.Add(BandDataButton28_1);
             Button28.CJK.Add("");
             Button28.CJK.Add("");
-            Button28.Clicked = "SetValuetoTag(ScrN,102);\r\nGotoPage(Screen35);\r\n";
+            Button28.Clicked = "SetValuetoTag(ScrN,103);\r\nGotoPage(Screen35);\r\n";
             Button28.Enable = true;
             Button28.FontName = "Arial";
             Button28.FontSize = 12F;

@@ -259,7 +259,7 @@ namespace GeneratedForm
                 this.Button28.Bands.Add(bData7);
                 this.Button28.CJK.Add("");
                 this.Button28.CJK.Add("");
-                this.Button28.Clicked = "SetValuetoTag(ScrN,102);\r\nGotoPage(Screen35);\r\n";
+                this.Button28.Clicked = "SetValuetoTag(ScrN,103);\r\nGotoPage(Screen35);\r\n";
                 this.Button28.Enable = true;
                 this.Button28.FontName = "Arial";
                 this.Button28.FontSize = 12;

@@ -3,6 +3,7 @@ using System.Diagnostics;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
+using ControlsLib;
 using Xunit;
 
 namespace GeneratedForm.Tests
@@ -92,13 +93,18 @@ namespace GeneratedForm.Tests
 			App.Do(() => { F.ScrN.Value = 0; F.GotoPage(F.Screen1); });
 		}
 
-		[Fact]
-		public void DiscreteButtonOfScreen35StaysOnTheHistoricalPage()
+		/// <summary>The historical pages' discrete buttons open Screen35 and write its code, 103, which Function1 reads to come back from Screen50.</summary>
+		[Theory]
+		[InlineData("Screen33", "Button22")]
+		[InlineData("Screen33MA", "Button28")]
+		[InlineData("Screen35", "Button28")]
+		public void DiscreteButtonsOfTheHistoricalPagesOpenScreen35(string page, string button)
 		{
-			App.Do(() => F.GotoPage(F.Screen35));
-			App.Do(() => App.Click(F.Screen35.Button28));
-			Assert.True(App.Get(() => F.Screen35.Visible));
-			Assert.False(App.Get(() => F.Screen34.Visible));
+			ScreenFm fm = (ScreenFm)typeof(MainForm).GetField(page).GetValue(F);
+			App.Do(() => F.GotoPage(fm));
+			// Read in the click's own call: a scheduler tick may change the page right after it.
+			Assert.True(App.Get(() => { App.Click((Control)fm.GetType().GetField(button).GetValue(fm)); return F.Screen35.Visible && !F.Screen34.Visible; }));
+			Assert.Equal(103, App.Get(() => F.ScrN.Value));
 			App.Do(() => { F.ScrN.Value = 0; F.GotoPage(F.Screen1); });
 		}
 	}
