@@ -113,17 +113,16 @@ namespace GeneratedForm {
                                 }
                                 
                             }
-                            
-                            // add folder 
-                            if (System.IO.Directory.Exists("\\Hard Disk\\DataStore\\DataLog\\")) {
-                                System.IO.DirectoryInfo info3 = new System.IO.DirectoryInfo("\\Hard Disk\\DataStore\\DataLog\\");
-                                foreach (System.IO.FileInfo file3 in info3.GetFiles()) {
-                                    try {
-                                        size = (size + file3.Length);
-                                    }
-                                    catch (System.UnauthorizedAccessException) {
-                                    }
-                                    
+                        }
+                        
+                        // add folder 
+                        if (System.IO.Directory.Exists("\\Hard Disk\\DataStore\\DataLog\\")) {
+                            System.IO.DirectoryInfo info3 = new System.IO.DirectoryInfo("\\Hard Disk\\DataStore\\DataLog\\");
+                            foreach (System.IO.FileInfo file3 in info3.GetFiles()) {
+                                try {
+                                    size = (size + file3.Length);
+                                }
+                                catch (System.UnauthorizedAccessException) {
                                 }
                                 
                             }

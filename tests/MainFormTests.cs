@@ -147,6 +147,11 @@ namespace GeneratedForm.Tests
 				Assert.Equal(0, App.Get(() => F.nalichie.Value));
 				Assert.Equal(77 / 9.77, App.Get(() => F.Ffree.Value), 6);
 				Assert.Equal(1, App.Get(() => F.not_free_usb.Value));
+				// Files in DataStore\DataLog count as well, with or without a DataStore\Alarm folder.
+				Directory.CreateDirectory("\\Hard Disk\\DataStore\\DataLog\\");
+				File.Move("\\Hard Disk\\big.bin", "\\Hard Disk\\DataStore\\DataLog\\big.bin");
+				App.Do(() => F.USB_fn());
+				Assert.Equal(77 / 9.77, App.Get(() => F.Ffree.Value), 6);
 			});
 			App.Do(() => F.USB_fn());
 			Assert.Equal(0, App.Get(() => F.not_free_usb.Value));
