@@ -101,6 +101,24 @@ namespace GeneratedForm.Tests
 					finally { C.TextBox2.Text = brkHi; F.apply.Value = 0; }
 				});
 				Assert.Equal(name, File.ReadAllLines(NameFile)[9]);
+				// With a decimal comma in the culture, the load shows 12.5 with a point and apply reads it back as 12.5.
+				// The culture holds only within one UI call, so the bits are set there and i_config run directly.
+				App.Do(() =>
+				{
+					CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+					Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+					try
+					{
+						F.Ust_Hi__21_2.Value = 12.5;
+						App.Click(C.Button1);
+						F.i_config();
+						Assert.Equal("12.5", C.TextBox139.Text);
+						App.Click(C.Button5);
+						F.i_config();
+						Assert.Equal(12.5, F.Ust_Hi__21_2.Value);
+					}
+					finally { Thread.CurrentThread.CurrentCulture = culture; F.Ust_Hi__21_2.Value = hi; }
+				});
 			});
 		}
 
